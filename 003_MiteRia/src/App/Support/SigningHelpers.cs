@@ -609,9 +609,8 @@ namespace App.Support
 
         public static string GetAssemblyDirectory()
         {
-            // The CodeBase URI is turned into a path by removing the scheme prefix; this relies on
-            // the prefix form matched here.
-            return System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase.Replace("file:\\", ""));
+            // The CodeBase URI (the original folder, not a shadow copy) is turned into a local path.
+            return System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         }
 
 

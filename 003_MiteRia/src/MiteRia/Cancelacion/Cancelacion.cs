@@ -72,10 +72,10 @@ namespace MiteRia.Cancelacion
             switch (pTipoTimbrado)
             {
                 case MiteRia.Utils.Definiciones.TipoTimbrado.Productivo:
-                    oBralador.Endpoint.Address = new System.ServiceModel.EndpointAddress("https://cfdi-produccion.example/Timbrado");
+                    oBralador.Endpoint.Address = new System.ServiceModel.EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["MiteRia.CancelacionProduccion"]);
                     break;
                 case MiteRia.Utils.Definiciones.TipoTimbrado.Pruebas:
-                    oBralador.Endpoint.Address = new System.ServiceModel.EndpointAddress("https://cfdi-pruebas.example/Timbrado");
+                    oBralador.Endpoint.Address = new System.ServiceModel.EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["MiteRia.CancelacionPruebas"]);
                     break;
             }
 

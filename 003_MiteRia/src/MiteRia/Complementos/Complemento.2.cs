@@ -102,7 +102,7 @@ namespace MiteRia.Complementos
                 // ArgumentException takes (message, paramName), so the text built from
                 // errSAT_701_XXX ends up in ParamName, not in Message. The same applies to every
                 // catalog check below.
-                if ((catalogValidator.Contains(CatalogChecker.Catalogs.c_Colonia, pDomColonia) == false))
+                if ((catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Colonia, pDomColonia) == false))
                     throw new ArgumentException(string.Format(Resources.errSAT_701_YYY, pDomColonia), string.Format(Resources.errSAT_701_XXX, "Colonia"));
                 // Es: "{0:XXX} no se encuentra dentro del catálogo de {1:YYY}", "colonia", "c_Colonia"
 
@@ -113,7 +113,7 @@ namespace MiteRia.Complementos
             // Localidad is optional, but a given value must be a c_Localidad key.
             if (!string.IsNullOrEmpty(pDomLocalidad))
             {
-                if ((catalogValidator.Contains(CatalogChecker.Catalogs.c_Localidad, pDomLocalidad) == false))
+                if ((catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Localidad, pDomLocalidad) == false))
                     throw new ArgumentException(string.Format(Resources.errSAT_701_YYY, pDomLocalidad), string.Format(Resources.errSAT_701_XXX, "Localidad"));
                 // Es: "{0:XXX} no se encuentra dentro del catálogo de {1:YYY}", "localidad", "c_Localidad"
 
@@ -134,7 +134,7 @@ namespace MiteRia.Complementos
             // Municipio is optional, but a given value must be a c_Municipio key.
             if (!string.IsNullOrEmpty(pDomMunicipio))
             {
-                if ((catalogValidator.Contains(CatalogChecker.Catalogs.c_Municipio, pDomMunicipio) == false))
+                if ((catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Municipio, pDomMunicipio) == false))
                     throw new ArgumentException(string.Format(Resources.errSAT_701_YYY, pDomMunicipio), string.Format(Resources.errSAT_701_XXX, "Municipio"));
                 // Es: "{0:XXX} no se encuentra dentro del catálogo de {1:YYY}", "municipio", "c_Municipio"
 
@@ -146,7 +146,7 @@ namespace MiteRia.Complementos
             {
                 throw new Exception(string.Format(Resources.errSAT_708, pDomEstado)); // XXX No es válido
             }
-            if ((catalogValidator.Contains(CatalogChecker.Catalogs.c_Estado, pDomEstado) == false))
+            if ((catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Estado, pDomEstado) == false))
                 throw new ArgumentException(string.Format(Resources.errSAT_701_YYY, pDomEstado), string.Format(Resources.errSAT_701_XXX, "Estado"));
             // Es: "{0:XXX} no se encuentra dentro del catálogo de {1:YYY}", "estado", "c_Estado"
 
@@ -156,7 +156,7 @@ namespace MiteRia.Complementos
             {
                 throw new Exception(string.Format(Resources.errSAT_708, pDomPais)); // XXX No es válido
             }
-            if ((catalogValidator.Contains(CatalogChecker.Catalogs.c_Pais, pDomPais) == false))
+            if ((catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Pais, pDomPais) == false))
                 throw new ArgumentException(string.Format(Resources.errSAT_701_YYY, pDomPais), string.Format(Resources.errSAT_701_XXX, "País"));
             // Es: "{0:XXX} no se encuentra dentro del catálogo de {1:YYY}", "país", "c_Pais"
 
@@ -166,7 +166,7 @@ namespace MiteRia.Complementos
             {
                 throw new Exception(string.Format(Resources.errSAT_708, pDomCP)); // XXX No es válido
             }
-            if ((catalogValidator.Contains(CatalogChecker.Catalogs.c_CodigoPostal, pDomCP) == false))
+            if ((catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_CodigoPostal, pDomCP) == false))
                 throw new ArgumentException(string.Format(Resources.errSAT_701_YYY, pDomCP), string.Format(Resources.errSAT_701_XXX, "código postal"));
             // Es: "{0:XXX} no se encuentra dentro del catálogo de {1:YYY}", "código postal", "c_CodigoPostal"
 
@@ -209,7 +209,7 @@ namespace MiteRia.Complementos
             {
                 throw new Exception(string.Format(Resources.errSAT_40008, pResidenciaFiscal)); // XXX No es válido y de longitud mayor al valor permitido
             }
-            if ((catalogValidator.Contains(CatalogChecker.Catalogs.c_Pais, pResidenciaFiscal) == false))
+            if ((catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Pais, pResidenciaFiscal) == false))
                 throw new ArgumentException(string.Format(Resources.errSAT_701_YYY, pResidenciaFiscal), string.Format(Resources.errSAT_701_XXX, "Residencia fical"));
             // Es: "{0:XXX} no se encuentra dentro del catálogo de {1:YYY}", "residencia fiscal", "c_Pais"
 
@@ -363,7 +363,7 @@ namespace MiteRia.Complementos
             foreignTrade.Receptor.Domicilio.Estado = pDomEstado;
 
             // The country is the only receptor address field checked against a catalog.
-            if ((catalogValidator.Contains(CatalogChecker.Catalogs.c_Pais, pDomPais) == false))
+            if ((catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Pais, pDomPais) == false))
                 throw new ArgumentException(string.Format(Resources.errSAT_701_YYY, pDomPais), string.Format(Resources.errSAT_701_XXX, "País"));
             // Es: "{0:XXX} no se encuentra dentro del catálogo de {1:YYY}", "país", "c_Pais"
 

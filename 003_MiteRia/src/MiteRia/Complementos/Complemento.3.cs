@@ -79,7 +79,7 @@ namespace MiteRia.Complementos
 
             // The country must be a key in the country catalogue. An ArgumentException is thrown
             // instead of a plain Exception.
-            if (!this.catalogValidator.ValidaExisteClave(CatalogChecker.Catalogs.c_Pais, pDomPais))
+            if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Pais, pDomPais))
             {
                 throw new ArgumentException(string.Format(StringTable.GetString(1770), pDomPais), StringTable.GetString(15503));
             }
@@ -184,7 +184,7 @@ namespace MiteRia.Complementos
                 throw new Exception(string.Format(StringTable.GetString(20565), pDomEstado));
             }
 
-            if (!this.catalogValidator.ValidaExisteClave(CatalogChecker.Catalogs.c_Pais, pDomPais))
+            if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Pais, pDomPais))
             {
                 throw new ArgumentException(string.Format(StringTable.GetString(1770), pDomPais), StringTable.GetString(15503));
             }
@@ -240,7 +240,7 @@ namespace MiteRia.Complementos
 
             // The tariff code and customs unit are optional, but when present they must exist in
             // their official catalogues.
-            if (!string.IsNullOrEmpty(pFraccionAranc) && !this.catalogValidator.ValidaExisteClave(CatalogChecker.Catalogs.ClaveFraccionArancelaria, pFraccionAranc))
+            if (!string.IsNullOrEmpty(pFraccionAranc) && !this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.ClaveFraccionArancelaria, pFraccionAranc))
             {
                 throw new ArgumentException(string.Format(StringTable.GetString(1770), pFraccionAranc), StringTable.GetString(21197));
             }
@@ -263,7 +263,7 @@ namespace MiteRia.Complementos
                 }
             }
 
-            if (!string.IsNullOrEmpty(pUnidadAduana) && !this.catalogValidator.ValidaExisteClave(CatalogChecker.Catalogs.c_UnidadAduana, pUnidadAduana))
+            if (!string.IsNullOrEmpty(pUnidadAduana) && !this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_UnidadAduana, pUnidadAduana))
             {
                 throw new ArgumentException(string.Format(StringTable.GetString(1770), pUnidadAduana), StringTable.GetString(21460));
             }

@@ -98,7 +98,7 @@ namespace MiteRia.Complementos
             {
                 throw new Exception(string.Format("Err. El dato ingresado en la propiedad [{0}] no cumple el requisito de la MIN [{1}]", "TipoNomina", pTipoNomina)); //TipoNómina
             }
-            if (!catalogValidator.esValorEnConstantes(CatalogChecker.Catalogs.TipoNomina, pTipoNomina))
+            if (!catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.TipoNomina, pTipoNomina))
             {
                 throw new ArgumentException(string.Format("1401 el tipo de nomina [{0}] es invalido, verifique.", pTipoNomina), "pTipoNomina");
             }
@@ -222,7 +222,7 @@ namespace MiteRia.Complementos
                 throw new Exception(string.Format("Err. El dato ingresado no cumple el requisito de la MIN [{0}], verifique.", pOrigenRecurso));
             }
                 
-            if (!this.catalogValidator.esValorEnConstantes(CatalogChecker.Catalogs.OrigenRecurso, pOrigenRecurso))
+            if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.OrigenRecurso, pOrigenRecurso))
             {
                 throw new ArgumentException(string.Format("1401 el OrigenRecurso [{0}] es invalido, verifique.", pOrigenRecurso), "pOrigenRecurso");
             }
@@ -294,7 +294,7 @@ namespace MiteRia.Complementos
                 throw new Exception(string.Format("Err. El dato ingresado en la propiedad [{0}] no cumple el requisito de la MIN [{1}]", "TipoContrato", pTipoContrato)); //pTipoContrato
             }
 
-            if (!this.catalogValidator.esValorEnConstantes(CatalogChecker.Catalogs.TipoContrato, pTipoContrato))
+            if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.TipoContrato, pTipoContrato))
             {
                 throw new ArgumentException(string.Format("1401 el tipo de contrato [{0}] es invalido, verifique.", pTipoContrato), "pTipoContrato");
             }
@@ -318,7 +318,7 @@ namespace MiteRia.Complementos
 
             if (!string.IsNullOrEmpty(pTipoJornada))
             {
-                if (!catalogValidator.esValorEnConstantes(CatalogChecker.Catalogs.TipoJornada, pTipoJornada))
+                if (!catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.TipoJornada, pTipoJornada))
                 {
                     throw new ArgumentException(string.Format("1401 el tipo de jornada [{0}] es invalido, verifique.", pTipoJornada), "pTipoJornada");
                 }
@@ -330,7 +330,7 @@ namespace MiteRia.Complementos
             {
                 throw new Exception(string.Format("Err. El dato ingresado en la propiedad [{0}] no cumple el requisito de la MIN [{1}]", "TipoRegimen", pTipoRegimen)); //pTipoRegimen
             }
-            if(!catalogValidator.esValorEnConstantes(CatalogChecker.Catalogs.TipoRegimen, pTipoRegimen))
+            if(!catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.TipoRegimen, pTipoRegimen))
             {
                 throw new ArgumentException(string.Format("1401 el tipo de regimen [{0}] es invalido, verifique.", pTipoRegimen), "pTipoRegimen");
             }
@@ -361,7 +361,7 @@ namespace MiteRia.Complementos
 
             if (!string.IsNullOrEmpty(pRiesgo))
             {
-                if (!this.catalogValidator.esValorEnConstantes(CatalogChecker.Catalogs.RiesgoPuesto, pRiesgo))
+                if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.RiesgoPuesto, pRiesgo))
                 {
                     throw new ArgumentException(string.Format("1401 el RiesgoPuesto [{0}] es invalido, verifique.", pRiesgo), "pRiesgo");
                 }
@@ -375,7 +375,7 @@ namespace MiteRia.Complementos
             {
                 throw new Exception(string.Format("Err. El dato ingresado en la propiedad [{0}] no cumple el requisito de la MIN [{1}]", "PeriodicidadPago", pPeriodiciadPago)); //pPeriodiciadPago
             }
-            if (!this.catalogValidator.esValorEnConstantes(CatalogChecker.Catalogs.PeriodicidadPagoNomina, pPeriodiciadPago))
+            if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.PeriodicidadPagoNomina, pPeriodiciadPago))
             {
                 throw new ArgumentException(string.Format("1401 el tipo de periodicidad pago [{0}] es invalido, verifique.", pPeriodiciadPago), "pPeriodiciadPago");
             }
@@ -383,7 +383,7 @@ namespace MiteRia.Complementos
 
             if (!string.IsNullOrEmpty(pBanco))
             {
-                if (!catalogValidator.esValorEnConstantes(CatalogChecker.Catalogs.Banco, pBanco))
+                if (!catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.Banco, pBanco))
                 {
                     throw new ArgumentException(string.Format("1401 el Banco [{0}] es invalida, verifique.", pBanco), "pBanco");
                 }
@@ -415,7 +415,7 @@ namespace MiteRia.Complementos
             {
                 throw new Exception(string.Format("Err. El dato ingresado no cumple el requisito de la MIN [{0}]", pEstado)); //Estado
             }
-            if (!this.catalogValidator.esValorEnConstantes(CatalogChecker.Catalogs.Estado, pEstado))
+            if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.Estado, pEstado))
             {
                 throw new ArgumentException(string.Format("1401 el Estado [{0}] es invalido, verifique.", pEstado), "pEstado");
             }

@@ -84,7 +84,7 @@ namespace MiteRia.Complementos
 			// empty type rather than an unknown catalog code.
 			if (string.IsNullOrEmpty(pTipoPercepcion))
 				throw new Exception(string.Format(StringTable.GetString(26327), pTipoPercepcion));
-			if (!this.catalogValidator.Contains(CatalogChecker.Catalogs.tipoPercepcion, pTipoPercepcion))
+			if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.tipoPercepcion, pTipoPercepcion))
 				throw new ArgumentException(string.Format(StringTable.GetString(1770), pTipoPercepcion), StringTable.GetString(26495));
 			if (!InputValidator.MatchesFormat17(pClave))
 				throw new Exception(string.Format(StringTable.GetString(26526), pClave));
@@ -140,7 +140,7 @@ namespace MiteRia.Complementos
 				throw new Exception(string.Format(StringTable.GetString(27062), pDias));
 			if (string.IsNullOrEmpty(pTipoHoras))
 				throw new Exception(string.Format(StringTable.GetString(27153), pTipoHoras));
-			if (!this.catalogValidator.Contains(CatalogChecker.Catalogs.tipoHoras, pTipoHoras))
+			if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.tipoHoras, pTipoHoras))
 				throw new ArgumentException(string.Format(StringTable.GetString(1770), pTipoHoras), StringTable.GetString(27311));
 			if (pHorasExtra < 1)
 				throw new Exception(string.Format(StringTable.GetString(27332), pHorasExtra));
@@ -244,7 +244,7 @@ namespace MiteRia.Complementos
 				throw new Exception(StringTable.GetString(27575));
 			if (string.IsNullOrEmpty(pTipoDeducc))
 				throw new Exception(string.Format(StringTable.GetString(27686), pTipoDeducc));
-			if (!this.catalogValidator.Contains(CatalogChecker.Catalogs.tipoDeducc, pTipoDeducc))
+			if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.tipoDeducc, pTipoDeducc))
 				throw new ArgumentException(string.Format(StringTable.GetString(1770), pTipoDeducc), StringTable.GetString(27850));
 			if (!InputValidator.MatchesFormat17(pClave))
 				throw new Exception(string.Format(StringTable.GetString(27873), pClave));
@@ -270,7 +270,7 @@ namespace MiteRia.Complementos
 				throw new Exception(string.Format(StringTable.GetString(23059), ""));
 			if (string.IsNullOrEmpty(pTipo))
 				throw new Exception(string.Format(StringTable.GetString(28061), pTipo));
-			if (!this.catalogValidator.Contains(CatalogChecker.Catalogs.tipoOtroPago, pTipo))
+			if (!this.catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.tipoOtroPago, pTipo))
 				throw new ArgumentException(string.Format(StringTable.GetString(1770), pTipo), StringTable.GetString(28221));
 			if (!InputValidator.MatchesFormat17(pClave))
 				throw new Exception(string.Format(StringTable.GetString(28232), pClave));

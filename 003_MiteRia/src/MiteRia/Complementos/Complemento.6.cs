@@ -72,7 +72,7 @@ namespace MiteRia.Complementos
             if (string.IsNullOrEmpty(pTipo))
                 throw new Exception(string.Format("El valor de tipo es incorrecto: {0}", pTipo));
 
-            bool catalogOk = catalogValidator.Contains(CatalogChecker.Catalogs.TipoIncapacidad, pTipo);
+            bool catalogOk = catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.TipoIncapacidad, pTipo);
             if (!catalogOk)
                 throw new ArgumentException(String.Format("El tipo de incapacidad es incorrecto: {0}", pTipo), "pTipo");
 

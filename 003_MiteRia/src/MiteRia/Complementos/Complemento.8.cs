@@ -45,14 +45,14 @@ namespace MiteRia.Complementos
             if (string.IsNullOrEmpty(pFormaDePago))
                 throw new Exception(string.Format("Parámetro '{0}' no especificado", pFormaDePago));
 
-            if (catalogValidator.IsInCatalog(CatalogChecker.Catalogs.c_FormaPago, pFormaDePago) == false)
+            if (catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_FormaPago, pFormaDePago) == false)
                 throw new ArgumentException(string.Format("Parámetro '{0}' inválido.", pFormaDePago), "pFormaDePago");
 
             pago10.FormaDePagoP = pFormaDePago;
             if (string.IsNullOrEmpty(pMoneda))
                 throw new Exception(string.Format("Parámetro '{0}' no especificado", pMoneda));
 
-            if (catalogValidator.IsInCatalog(CatalogChecker.Catalogs.c_Moneda, pMoneda) == false)
+            if (catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Moneda, pMoneda) == false)
                 throw new ArgumentException(string.Format("Parámetro '{0}' inválido.", pMoneda), "pMoneda");
 
             pago10.MonedaP = pMoneda;
@@ -118,7 +118,7 @@ namespace MiteRia.Complementos
             }
             if (!string.IsNullOrEmpty(pTipoCadPago))
             {
-                if (catalogValidator.IsInCatalog(CatalogChecker.Catalogs.t_TipoCadenaPago, pTipoCadPago) == false)
+                if (catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.t_TipoCadenaPago, pTipoCadPago) == false)
                     throw new ArgumentException(string.Format("Parámetro '{0}' inválido.", pTipoCadPago), "pTipoCadPago");
 
                 pago10.TipoCadPago = pTipoCadPago;
@@ -210,7 +210,7 @@ namespace MiteRia.Complementos
             if (string.IsNullOrEmpty(pMonedaDR))
                 throw new Exception(string.Format("Parámetro '{0}' no especificado", pMonedaDR));
 
-            if (catalogValidator.IsInCatalog(CatalogChecker.Catalogs.c_Moneda, pMonedaDR) == false)
+            if (catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_Moneda, pMonedaDR) == false)
                 throw new ArgumentException(string.Format("Parámetro '{0}' inválido.", pMonedaDR), "pMonedaDR");
 
             ddr.MonedaDR = pMonedaDR;
@@ -226,7 +226,7 @@ namespace MiteRia.Complementos
             if (string.IsNullOrEmpty(pMetodoDePagoDR))
                 throw new Exception(string.Format("Parámetro '{0}' no especificado", pMetodoDePagoDR));
 
-            if (catalogValidator.IsInCatalog(CatalogChecker.Catalogs.c_MetodoPago, pMetodoDePagoDR) == false)
+            if (catalogValidator.ExistsInCatalog(CatalogChecker.Catalogs.c_MetodoPago, pMetodoDePagoDR) == false)
                 throw new ArgumentException(string.Format("Parámetro '{0}' inválido.", pMetodoDePagoDR), "pMetodoDePagoDR");
 
             ddr.MetodoDePagoDR = pMetodoDePagoDR;

@@ -25,7 +25,7 @@ namespace MiteRia.Complementos {
 		internal Nomina PayrollRoot;
         internal detallista Document;
         internal Pagos PaymentsComplement;
-		readonly namespaces localTaxesNamespace = new namespaces("implocal", "http://www.SAT.gob.mx/implocal", "http://www.SAT.gob.mx/implocal http://www.sat.gob.mx/sitio_internet/cfd/implocal/implocal.xsd");
+		readonly namespaces localTaxesNamespace = new namespaces("implocal", "http://www.sat.gob.mx/implocal", "http://www.sat.gob.mx/implocal http://www.sat.gob.mx/sitio_internet/cfd/implocal/implocal.xsd");
 		readonly namespaces educationNamespace = new namespaces("iedu", "http://www.sat.gob.mx/iedu", "http://www.sat.gob.mx/iedu http://www.sat.gob.mx/sitio_internet/cfd/iedu/iedu.xsd");
 		readonly namespaces foreignTradeNamespace = new namespaces("cce11", "http://www.sat.gob.mx/ComercioExterior11", "http://www.sat.gob.mx/ComercioExterior11 http://www.sat.gob.mx/sitio_internet/cfd/ComercioExterior11/ComercioExterior11.xsd");
 		readonly namespaces xmlNamespaces = new namespaces("nomina12", "http://www.sat.gob.mx/nomina12", "http://www.sat.gob.mx/nomina12 http://www.sat.gob.mx/sitio_internet/cfd/nomina/nomina12.xsd");
@@ -148,7 +148,7 @@ namespace MiteRia.Complementos {
 				// Drops the prefix declaration from the element itself. The document this is
 				// embedded into must declare implocal on an ancestor; NsImpLocal10 exposes the
 				// prefix, URL and schema location for that.
-				SigningHelpers.RemoveAttribute(ref complemento, "xmlns:implocal", "http://www.SAT.gob.mx/implocal");
+				SigningHelpers.RemoveAttribute(ref complemento, "xmlns:implocal", "http://www.sat.gob.mx/implocal");
 				retorno.IsXmlComplementoCreated = true;
 				retorno.XMLComplemento = complemento;
 			}
