@@ -3,19 +3,15 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Modelo;
-using Gma.QrCodeNet.Encoding.Windows.Render;
-using Gma.QrCodeNet.Encoding;
 using System.Drawing.Imaging;
-using DevExpress.XtraReports;
 using UtileriasGlobales.Helpers;
-using SW.Services;
-using SysaDex;
 using System.Xml.Linq;
 using System.Net.Security;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Drawing;
 using WSEmisionV3;
+using static SitioPanel.controles.comprobantes.vistaPago;
 
 namespace SitioPanel.controles.comprobantes
 {

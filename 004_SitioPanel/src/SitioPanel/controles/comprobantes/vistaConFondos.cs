@@ -1,5 +1,4 @@
 using Modelo;
-using SitioPanel.clasesBase;
 using UtileriasGlobales.Helpers;
 using DevExpress.XtraReports.UI;
 using System;
@@ -14,8 +13,6 @@ using DevExpress.XtraPrinting.Drawing;
 using WSEmisionV3;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 
 namespace SitioPanel.controles.comprobantes
 {

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using UtileriasGlobales.Helpers;
 using WSEmisionV3;
+using static SitioPanel.controles.comprobantes.vistaPago;
 
 namespace SitioPanel.controles.comprobantes
 {

@@ -11,11 +11,21 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml;
 using DevExpress.XtraReports.UI;
+using static SitioPanel.controles.comprobantes.vistaPago;
 
 namespace SitioPanel.controles.comprobantes
 {
     public partial class vistaGeneral : DevExpress.XtraReports.UI.XtraReport
     {
+        /// <summary>
+        /// Builds the report from a stamped CFDI 3.3 XML; the comment fills the first free field.
+        /// </summary>
+        public vistaGeneral(byte[] xml, string comentario)
+        {
+            InitializeComponent();
+            ReadCFDI33(new MemoryStream(xml), comentario);
+        }
+
         /// <summary>
         /// This fills the header, concept rows, totals, stamp data and QR from a version 3.3 CFDI.
         /// It returns false when the document is not a recognised CFDI or anything fails while

@@ -2,11 +2,10 @@ using Modelo;
 using SitioPanel.Helpers.Configuration;
 using System;
 using System.Collections.Generic;
-using System.Data.Entity.SqlServer;
 using System.Drawing;
 using System.Linq;
 using UtileriasGlobales.Helpers;
-using UtileriasGlobales.Helpers.Configuration;
+using static SitioPanel.controles.comprobantes.vistaPago;
 
 namespace SitioPanel.controles.comprobantes
 {
@@ -274,14 +273,13 @@ namespace SitioPanel.controles.comprobantes
                 }).ToList();
 
                 // Overtime and incapacity rows have no key of their own, so they show the fixed
-                // key "000". SqlFunctions.StringConvert is used because LINQ to Entities cannot
-                // translate ToString of a decimal into SQL. It pads the number to the left, which
-                // puts extra spaces in the text.
+                // key "000". The numbers are turned into text by the database (ToString becomes a
+                // cast in the query).
                 List<nominaReporte> horasExtras = contexto.ComprobantesNominasHorasExtras.Where(l => l.idComprobanteNomina == nomina.idComprobanteNomina).Select(l => new nominaReporte
                 {
                     idComprobanteNomina = (int)l.idComprobanteNomina,
                     clave = "000",
-                    concepto = "Horas extras: " + SqlFunctions.StringConvert((Decimal?)(decimal)l.dias) + " días " + SqlFunctions.StringConvert((Decimal?)(decimal)l.horas) + " horas " +
+                    concepto = "Horas extras: " + ((decimal)l.dias).ToString() + " días " + ((decimal)l.horas).ToString() + " horas " +
                     l.TiposHoras.descripcion,
                     importeExento = 0,
                     importeGravado = (decimal)l.importe,
@@ -304,7 +302,7 @@ namespace SitioPanel.controles.comprobantes
                 {
                     idComprobanteNomina = (int)l.idComprobanteNomina,
                     clave = "000",
-                    concepto = "Incapacidad: " + l.TiposIncapacidades.descripcion + " " + SqlFunctions.StringConvert((Decimal?)(decimal)l.dias) + " días ",
+                    concepto = "Incapacidad: " + l.TiposIncapacidades.descripcion + " " + ((decimal)l.dias).ToString() + " días ",
                     importeExento = 0,
                     importeGravado = (decimal)l.descuento,
                     tipo = "DEDUCCIONES"

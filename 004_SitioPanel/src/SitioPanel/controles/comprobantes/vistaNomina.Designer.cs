@@ -4,7 +4,6 @@ namespace SitioPanel.controles.comprobantes {
     using System.ComponentModel;
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrinting.BarCode;
     
     /// <summary>
     /// Summary description for vistaNomina

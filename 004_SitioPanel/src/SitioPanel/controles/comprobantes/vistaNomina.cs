@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using Modelo;
 using DevExpress.XtraReports.UI;
-using Gma.QrCodeNet.Encoding;
 using UtileriasGlobales.Helpers;
 using System.Drawing.Printing;
 using System.Xml.XPath;

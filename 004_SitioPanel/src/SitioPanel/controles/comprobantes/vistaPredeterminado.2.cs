@@ -14,6 +14,7 @@ using DevExpress.XtraReports.UI;
 using Modelo;
 using UtileriasGlobales.Helpers;
 using System.Net.Mail;
+using static SitioPanel.controles.comprobantes.vistaPago;
 
 namespace SitioPanel.controles.comprobantes
 {

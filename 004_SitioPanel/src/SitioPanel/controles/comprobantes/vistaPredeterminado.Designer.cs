@@ -2,9 +2,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using DevExpress.XtraReports;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 
 namespace SitioPanel.controles.comprobantes {

@@ -3,12 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using Modelo;
 using System.Data;
 using System.Web;
 using UtileriasGlobales.Helpers;
+using static SitioPanel.controles.comprobantes.vistaPago;
 #endregion
 namespace SitioPanel.controles.comprobantes
 {

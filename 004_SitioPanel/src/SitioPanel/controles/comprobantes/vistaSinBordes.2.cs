@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Web;
 using Modelo;
 using System.Drawing;
-using UtileriasGlobales;
 using UtileriasGlobales.Helpers;
+using static SitioPanel.controles.comprobantes.vistaPago;
 
 namespace SitioPanel.controles.comprobantes 
 {

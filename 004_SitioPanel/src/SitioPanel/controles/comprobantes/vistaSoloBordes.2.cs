@@ -5,10 +5,9 @@ using System.Linq;
 using System.Data;
 using DevExpress.XtraReports.UI;
 using Modelo;
-using Gma.QrCodeNet.Encoding.Windows.Render;
-using Gma.QrCodeNet.Encoding;
 using System.Data.Entity;
 using UtileriasGlobales.Helpers;
+using static SitioPanel.controles.comprobantes.vistaPago;
 
 namespace SitioPanel.controles.comprobantes
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Gma.QrCodeNet.Encoding;
 using Modelo;
 
 namespace SitioPanel.controles.comprobantes

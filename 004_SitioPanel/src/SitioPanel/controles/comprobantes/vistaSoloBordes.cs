@@ -11,7 +11,6 @@ using System.Web;
 using System.Web.UI.WebControls;
 using System.IO;
 using DevExpress.XtraReports.UI;
-using CFDI_40_V2;
 using System.Linq.Expressions;
 
 namespace SitioPanel.controles.comprobantes

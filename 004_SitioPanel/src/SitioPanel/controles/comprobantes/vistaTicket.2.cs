@@ -4,13 +4,10 @@ using System.Drawing;
 using System.Linq;
 using System.Xml.Serialization;
 using DevExpress.XtraReports.UI;
-using Gma.QrCodeNet.Encoding;
 using UtileriasGlobales.Helpers;
 using Modelo;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.Utils;
-using UtileriasGlobales;
 using System.Xml.Linq;
+using static SitioPanel.controles.comprobantes.vistaPago;
 
 namespace SitioPanel.controles.comprobantes
 {

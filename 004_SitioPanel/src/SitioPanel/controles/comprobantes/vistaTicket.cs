@@ -4,13 +4,10 @@ namespace SitioPanel.controles.comprobantes {
     using System.Drawing;
     using DevExpress.XtraReports.UI;
     using System.IO;
-    using Gma.QrCodeNet.Encoding;
-    using Gma.QrCodeNet.Encoding.Windows.Render;
     using System.Drawing.Imaging;
     using System.Drawing.Printing;
     using System.Linq;
     using Modelo;
-    using Modelo.Complementos.Nomina12;
     using UtileriasGlobales.Helpers;
 
     /// <summary>
@@ -107,10 +104,6 @@ namespace SitioPanel.controles.comprobantes {
         private XRTableCell txtConTasa;
         private XRTableCell txtConImporte;
         private XRLabel txtCantidadConLetra;
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Constructor del reporte.
