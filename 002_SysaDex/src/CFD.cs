@@ -11,7 +11,7 @@ namespace SysaDex
 	{
 		public static string ApplicationPath()
 		{
-			return Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase.Replace("file:///", ""));
+			return Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 		}
 
 		public SysaDex.version2_2.Comprobante Define_Comprobante(string folio, string serie, int noAprobacion, int anioAprobacion, string formaDePago, DateTime fechaComprobante, string condicionesDePago, decimal subTotal, decimal descuento, string motivoDesc, decimal total, string metodopago, SysaDex.version2_2.ComprobanteTipoDeComprobante tipoComprobante, string moneda, string tipoCambio, string lugarExpedicion, string numCuenta, string folioFiscalOrig, string serieFolioFiscalOrig, DateTime fechaFolioFiscalOrig, decimal montoFolioFiscalOrig, bool aplicaFechaFolioFiscal = false, bool aplicaMontoFiscalOriginal = false, bool aplicaDescuento = false)

@@ -17,7 +17,7 @@ namespace SysaDex
         }
         public static string ApplicationPath()
         {
-            return Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase.Replace("file:///", ""));
+            return Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         }
         public Comprobante Define_Comprobante(string folio, string serie, string formaDePago, DateTime fechaComprobante, string condicionesDePago, decimal subTotal, decimal descuento, string motivoDesc, decimal total, string metodopago, ComprobanteTipoDeComprobante tipoComprobante, string moneda, string tipoCambio, string lugarExpedicion, string numCuenta, string folioFiscalOrig, string serieFolioFiscalOrig, DateTime fechaFolioFiscalOrig, decimal montoFolioFiscalOrig, bool aplicaFechaFolioFiscal = false, bool aplicaMontoFiscalOriginal = false, bool aplicaDescuento = false)
         {

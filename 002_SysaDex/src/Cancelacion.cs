@@ -1,5 +1,4 @@
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using System.Drawing.Imaging;
 using System.IO;
 using Microsoft.VisualBasic.CompilerServices;

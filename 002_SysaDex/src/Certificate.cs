@@ -252,7 +252,7 @@ namespace SysaDex
                 if (Resultado)
                 {
                     //Extraemos el modulus del certificado
-                    si.FileName = "\"" + rutaOpenSsl + "\"";
+                    si.FileName = rutaOpenSsl;
                     // Both commands print a line such as "Modulus=…". The certificate and the key
                     // pair up only when these lines are textually identical.
                     si.Arguments = " x509 -inform DER -in \"" + pRutaCer + "\" -noout -modulus";

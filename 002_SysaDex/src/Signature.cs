@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 using System.Text;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using System.Security;
 using System.Xml.Xsl;
 using System.Xml.XPath;

@@ -29,7 +29,7 @@ namespace SysaDex
         }
         public static string ApplicationPath()
         {
-            return Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase.Replace("file:///",""));
+            return Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         }
         /// <summary>
         /// File-based wrapper: stamps the XML at rutaXml, overwrites that file with the stamped

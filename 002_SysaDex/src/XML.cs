@@ -258,7 +258,7 @@ namespace SysaDex
         }
 
         //VALIDA QUE LOS ATRIBUTOS REQUERIDOS NO SEAN VACIOS A LA HORA DE CREAR LOS OBJETOS PARA SER SERIALIZADOS
-        protected internal static void WriteAttribute(string pNombreAttrib, ref string pCadena, bool pRequerido)
+        protected internal static void WriteAttribute(string pNombreAttrib, ref string pCadena, bool pRequerido = false)
         {
             // Example: "a|b\t\n  c " becomes "a/b c". Pipes become slashes, tabs and line breaks
             // become spaces, runs of whitespace collapse to one space, and the ends are trimmed.

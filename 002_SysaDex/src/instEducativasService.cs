@@ -94,20 +94,4 @@ public class instEducativas {
     }
 }
 
-public enum instEducativasNivelEducativo {
-    
-    /// <remarks/>
-    Preescolar,
-    
-    /// <remarks/>
-    Primaria,
-    
-    /// <remarks/>
-    Secundaria,
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlEnumAttribute("Profesional técnico")]
-    Profesionaltécnico,
-}
-
 }
