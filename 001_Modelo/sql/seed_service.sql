@@ -74,6 +74,10 @@ INSERT INTO EmpresasContadores (idEmpresaContador, idEmpresaConta, idEmpresaClie
 INSERT INTO Usuarios (idUsuario, idEmpresa, nombre, usuario, contrasenia, comentarios, estatus, administrador, contador, acceso) VALUES
   (200, 200, 'Usuario del servicio', 'svc_demo', 'c2VlZC1pdi1zZXJ2aWNlMTWpF+4cGNwsiPNd6IQD58s=', 'seed', 1, 0, 1, 0),
   (201, 201, 'Usuario del cliente', 'svc_cliente', 'c2VlZC1pdi1zZXJ2aWNlMu122MnpxH0+67OaVBpn6NQ=', 'seed', 0, 0, 0, 1);
+-- A user of seed_designs.sql's company 100, whose stamped documents the PDF, QR, ticket and mail operations take.
+INSERT INTO Usuarios (idUsuario, idEmpresa, nombre, usuario, contrasenia, comentarios, estatus, administrador, contador, acceso) VALUES
+  (202, 100, 'Usuario de la comercializadora', 'svc_comercial', 'c2VlZC1pdi1zZXJ2aWNlMTWpF+4cGNwsiPNd6IQD58s=', 'seed', 1, 0, 0, 0),
+  (203, 201, 'Otro usuario del cliente', 'svc_vigente', 'c2VlZC1pdi1zZXJ2aWNlMTWpF+4cGNwsiPNd6IQD58s=', 'seed', 1, 0, 0, 1);
 INSERT INTO Sucursales (idSucursal, idEmpresa, idCiudad, nombre, alias, codigoPostal, email, estatus, fechaRegistro, ilimitado) VALUES
   (200, 200, 200, 'Matriz', 'MATRIZ', '45010', 'contador@servicio.test', 1, NOW(), 0),
   (201, 200, 200, 'Sucursal Sur', 'SUR', '45080', 'contador@servicio.test', 1, NOW(), 0),
@@ -85,9 +89,12 @@ INSERT INTO Certificados (idCertificado, idSucursal, numSerieCSD, contraseniaCla
   (201, 202, '30001000000400002435', 'c2VlZC1pdi1zZXJ2aWNlM8mGwGsN+Adj6HgkDFlh51o=', NOW(), DATE_ADD(NOW(), INTERVAL 1 YEAR), 1),
   (202, 203, '30001000000400002436', 'c2VlZC1pdi1zZXJ2aWNlM8mGwGsN+Adj6HgkDFlh51o=', NOW(), DATE_SUB(NOW(), INTERVAL 1 MONTH), 1);
 INSERT INTO Folios (idFolio, idSucursal, serie, folioInicial, folioFinal, estatus, usados) VALUES
-  (200, 200, 'A', 1, 100, 1, 5), (201, 200, 'P', 1, 50, 1, 0), (202, 201, 'X', 1, 10, 0, 0);
+  (200, 200, 'A', 1, 100, 1, 5), (201, 200, 'P', 1, 50, 1, 0), (202, 201, 'X', 1, 10, 0, 0),
+  (203, 201, 'S', 1, 10, 1, 0), (204, 202, 'B', 1, 10, 1, 0);
 INSERT INTO TiposComprobantesFolios (idTipoComprobanteFolio, idTipoComprobante, idFolio) VALUES
-  (200, 1, 200), (201, 4, 200), (202, 13, 201), (203, 1, 202);
+  (200, 1, 200), (201, 4, 200), (202, 13, 201), (203, 1, 202), (204, 1, 203), (205, 1, 204);
+INSERT INTO DiseniosComprobantesEmpresas (idDiseniosComprobantesEmpresas, idEmpresa, idTipoDisenioComprobante, pagare, colorTitulo,
+    colorTexto, colorTablaFondo, colorTabla, colorBordes) VALUES (200, 200, 2, 0, '#4c4c4c', '#4c4c4c', '#4c4c4c', '#4c4c4c', '#cccccc');
 
 -- Folders (rows 1 and 2, created by scripts/start.sh), the Solución Factible account (3, 4) and the
 -- address that notifications are sent from (8).
@@ -99,3 +106,30 @@ INSERT IGNORE INTO Configuracion (idConfiguracion, nombre, valor, categoria, enc
   (3, 'UsuarioSolucionFactible', 'sf_usuario', 'timbrado', 0, 1),
   (4, 'ContraseniaSolucionFactible', 'c2VlZC1pdi1zZXJ2aWNlNHfneLVedcNAjyaaf0lF5pw=', 'timbrado', 1, 1),
   (8, 'CorreoNotificaciones', 'avisos@servicio.test', 'correo', 0, 1);
+-- The other PAC accounts the cancellation routes name (Configuracion by nombre, SucursalPax by branch).
+INSERT INTO Configuracion (idConfiguracion, nombre, valor, categoria, encriptado, estatus) VALUES
+  (200, 'idAccesoPlataformasProduccion', 'acceso-plataformas', 'timbrado', 0, 1),
+  (201, 'SifeiUserPruebas', 'sifei_usuario', 'timbrado', 0, 1), (202, 'SifeiPassPruebas', 'sifei_pw', 'timbrado', 0, 1),
+  (203, 'SifeiEquipoPruebas', 'sifei_equipo', 'timbrado', 0, 1);
+INSERT INTO SucursalPax (idSucusarIlimitado, idSucursal, usuario, contrasenia, contraseniaPax) VALUES (200, 200, 'pax_usuario', NULL, 'pax_pw');
+
+-- A stamped invoice of seed_designs.sql's company 100 (its customer 100) for the document operations of the
+-- service (PDF, ticket, QR, mail), apart from the documents the designs' own tests read.
+INSERT INTO Comprobantes (idComprobante, idTipoComprobante, idSucursal, idTipoFormasPago, idTipoMoneda, idCliente, idTipoMetodoPago,
+    prefactura, estatus, subtotal, descuento, totalDescuento, total, fechaEmision, folioFiscal, pagoCompleto, cancelado, nomina,
+    retencion, idCatUsoCFDI) VALUES
+  (200, 1, 100, 1, 100, 100, 3, 0, 1, 300.00, 0, 0.00, 348.00, '2024-05-10 09:00:00', 'E5F6A7B8-1C2D-4E3F-8A9B-0C1D2E3F4A20', 1, 0, 0, 0, 100);
+INSERT INTO ComprobantesDetalles (idComprobanteDetalle, idComprobante, cliente, tipoComprobante, moneda, tipoCambio, sucursal, metodoPago,
+    formaPago, serie, folio) VALUES
+  (200, 200, 'Distribuidora del Bajío SA de CV', 'Factura', 'MXN', 1, 'Matriz', '03 - Transferencia electrónica de fondos', 'PUE', 'F', '1010');
+INSERT INTO ComprobantesConceptos (idComprobanteConcepto, idComprobante, cantidad, codigo, descripcion, unidad, precioUnitario, descuento,
+    iva, ivaRetenido, estatus, importe, ieps, claveSAT, claveUnidad) VALUES
+  (200, 200, '3', 'CAR-01', 'Carpeta de archivo tamaño carta', 'Pieza', 100.00, 0.00, 1, 0, 1, 300.00, 0, '44122104', 'H87');
+INSERT INTO ComprobantesConceptosImpuestos (idComprobanteConceptoImpuesto, idComprobanteConcepto, idTipoNombreImpuesto, idCatTipoFactor,
+    tasa, importe, base) VALUES (200, 200, 3, 1, '0.160000', 48.00, 300.00);
+INSERT INTO ComprobantesImpuestos (idComprobanteImpuesto, idComprobante, idTipoNombreImpuesto, tasa, total, factor) VALUES
+  (200, 200, 3, '0.16', 48.00, 'Tasa');
+INSERT INTO ComprobantesTimbrados (idComprobanteTimbrado, idComprobante, selloDigital, selloSAT, certificadoSAT, cadenaOriginal, fechaTimbrado,
+    cancelado, tipoTimbrado) VALUES
+  (200, 200, 'SelloEmisorF1010', 'SelloSATF1010', '00001000000505142236',
+   '||1.1|E5F6A7B8-1C2D-4E3F-8A9B-0C1D2E3F4A20|2024-05-10T09:01:00||', '2024-05-10 09:01:00', 0, 5);

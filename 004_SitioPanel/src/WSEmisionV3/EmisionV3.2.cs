@@ -5,14 +5,11 @@ using System.IO;
 using Modelo;
 using UtileriasGlobales;
 using UtileriasGlobales.Helpers;
-using MiteRia.Requests;
 using MiteRia;
 using System.Xml;
 using Ionic.Zip;
 using MiteRia.Returns;
 using System.Xml.Serialization;
-using MiteRia.Global;
-using MiteRia.Parameters.V33;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Web;
 
@@ -25,7 +22,7 @@ namespace WSEmisionV3
         /// or (with postGuardado) only writes XML, QR and PDF to a folder keyed by UUID. Links go
         /// back through resultado, and errors go back through mensaje.
         /// </summary>
-        private void TimbrarCFDI(ref ResultadoTimbrado resultado, ref DraviDexEntities contexto, ref string mensaje, Empresas empresa, CfdiComprobante cfdi, Sucursales sucursal, TiposComprobantes tipoComprobante, Folios folio, int tipoTimbrado, bool postGuardado)
+        private void TimbrarCFDI(ref ResultadoTimbrado resultado, ref DraviDexEntities contexto, ref string mensaje, Empresas empresa, CfdiComprobante cfdi, Modelo.Sucursales sucursal, TiposComprobantes tipoComprobante, Modelo.Folios folio, int tipoTimbrado, bool postGuardado)
         {
             Int32 IdNuevoComprobante = 0;
             // Only these two RFCs are treated as test issuers. Every other RFC stamps as

@@ -1,19 +1,15 @@
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Web.Extensions;
-using DevExpress.XtraReports.Web.ViewerLocalization;
 using Modelo;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Linq;
 using UtileriasGlobales;
-using WSEmisionV3.SysaDex;
 using System.Security.Cryptography;
 using Ionic.Zip;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Render;
 using System.Web.Script.Serialization;
-using WSEmisionV3.SifeiResguardo;
 using UtileriasGlobales.Helpers;
 
 namespace WSEmisionV3

@@ -4,13 +4,10 @@ using System.Text;
 using Ionic.Zip;
 using Modelo;
 using UtileriasGlobales.Helpers;
-using UtileriasGlobales.Managers;
 using System.IO;
 using MiteRia.Version3_3;
 using MiteRia.Complementos;
 using MiteRia.Returns;
-using WSEmisionV3.Entities;
-using UtileriasGlobales.SAT;
 
 namespace WSEmisionV3
 {
@@ -44,7 +41,7 @@ namespace WSEmisionV3
 
                 string rutaPrivateKey = System.IO.Path.Combine(cadenaConexion, sucursal.idSucursal + "", sucursal.idSucursal + ".key");
                 string rutaCertificado = System.IO.Path.Combine(cadenaConexion, sucursal.idSucursal + "", sucursal.idSucursal + ".cer");
-                string strCon = "Server=db.example;Port=3306;Database=facturacion_db;Uid=app_user;Pwd=<password>;default command timeout=0";
+                string strCon = System.Configuration.ConfigurationManager.ConnectionStrings["CatalogosSAT"].ConnectionString;
                 int indiceReceptor = 0;
                 ReturnXML respuesta = new ReturnXML();
                 Complemento compXML = new Complemento(strCon, DateTime.Now);
@@ -286,7 +283,7 @@ namespace WSEmisionV3
 
                         // Sindicalizado maps "1" to si, "2" to no, and anything else, including
                         // null, to noespecificado. Bank "000" or null is sent as null.
-                        compXML.Nomina12_setReceptor(cfdi.Complemento.Nomina.Receptor.Curp, cfdi.Complemento.Nomina.Receptor.NumSeguridadSocial, string.IsNullOrEmpty(registroPatronal) ? (DateTime?) null : cfdi.Complemento.Nomina.Receptor.FechaInicioRelLaboral, cfdi.Complemento.Nomina.Receptor.Antigüedad, cfdi.Complemento.Nomina.Receptor.TipoContrato, cfdi.Complemento.Nomina.Receptor.Sindicalizado != null ? cfdi.Complemento.Nomina.Receptor.Sindicalizado == "1" ? Complemento.Nomina12_pSiNoNoEspecificado.si : cfdi.Complemento.Nomina.Receptor.Sindicalizado == "2" ? Complemento.Nomina12_pSiNoNoEspecificado.no : Complemento.Nomina12_pSiNoNoEspecificado.noespecificado : Complemento.Nomina12_pSiNoNoEspecificado.noespecificado, cfdi.Complemento.Nomina.Receptor.TipoJornada, cfdi.Complemento.Nomina.Receptor.TipoRegimen, cfdi.Complemento.Nomina.Receptor.NumEmpleado, cfdi.Complemento.Nomina.Receptor.Departamento, cfdi.Complemento.Nomina.Receptor.Puesto, cfdi.Complemento.Nomina.Receptor.RiesgoPuesto, cfdi.Complemento.Nomina.Receptor.PeriodicidadPago, cfdi.Complemento.Nomina.Receptor.Banco != null ? cfdi.Complemento.Nomina.Receptor.Banco != "000" ? cfdi.Complemento.Nomina.Receptor.Banco : null : null, cfdi.Complemento.Nomina.Receptor.CuentaBanco, cfdi.Complemento.Nomina.Receptor.SalarioBaseCotApor.ToDecimal(), string.IsNullOrEmpty(registroPatronal) ? (decimal?) null : cfdi.Complemento.Nomina.Receptor.SalarioDiarioIntegrado.ToDecimal(), cfdi.Complemento.Nomina.Receptor.ClaveEntFed);
+                        compXML.Nomina12_setReceptor(cfdi.Complemento.Nomina.Receptor.Curp, cfdi.Complemento.Nomina.Receptor.NumSeguridadSocial, string.IsNullOrEmpty(registroPatronal) ? (DateTime?) null : cfdi.Complemento.Nomina.Receptor.FechaInicioRelLaboral, cfdi.Complemento.Nomina.Receptor.Antigüedad, cfdi.Complemento.Nomina.Receptor.TipoContrato, cfdi.Complemento.Nomina.Receptor.Sindicalizado != null ? cfdi.Complemento.Nomina.Receptor.Sindicalizado == "1" ? Complemento.Nomina12_pSiNoNoEspecificado.SI : cfdi.Complemento.Nomina.Receptor.Sindicalizado == "2" ? Complemento.Nomina12_pSiNoNoEspecificado.NO : Complemento.Nomina12_pSiNoNoEspecificado.NoEspecificado : Complemento.Nomina12_pSiNoNoEspecificado.NoEspecificado, cfdi.Complemento.Nomina.Receptor.TipoJornada, cfdi.Complemento.Nomina.Receptor.TipoRegimen, cfdi.Complemento.Nomina.Receptor.NumEmpleado, cfdi.Complemento.Nomina.Receptor.Departamento, cfdi.Complemento.Nomina.Receptor.Puesto, cfdi.Complemento.Nomina.Receptor.RiesgoPuesto, cfdi.Complemento.Nomina.Receptor.PeriodicidadPago, cfdi.Complemento.Nomina.Receptor.Banco != null ? cfdi.Complemento.Nomina.Receptor.Banco != "000" ? cfdi.Complemento.Nomina.Receptor.Banco : null : null, cfdi.Complemento.Nomina.Receptor.CuentaBanco, cfdi.Complemento.Nomina.Receptor.SalarioBaseCotApor.ToDecimal(), string.IsNullOrEmpty(registroPatronal) ? (decimal?) null : cfdi.Complemento.Nomina.Receptor.SalarioDiarioIntegrado.ToDecimal(), cfdi.Complemento.Nomina.Receptor.ClaveEntFed);
 
                         //Definimos las percepciones del Empleador
                         if (cfdi.Complemento.Nomina.Percepciones != null)

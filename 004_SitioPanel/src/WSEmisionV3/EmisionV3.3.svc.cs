@@ -103,7 +103,7 @@ namespace WSEmisionV3 {
                                                             {
                                                                 if (comprobanteCdfi.Webhook != null)
                                                                 {
-                                                                    var webhook = new Webhook();
+                                                                    var webhook = new Modelo.Webhook();
                                                                     webhook.idEmpresa = usuarioRegistrado.idEmpresa;
                                                                     webhook.tipo = (int)EnumTipoWebhook.EmitirCFDI;
                                                                     webhook.fechaRegistro = DateTime.Now;

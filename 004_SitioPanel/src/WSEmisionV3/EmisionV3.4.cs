@@ -230,7 +230,7 @@ namespace WSEmisionV3
         {
             string usuarioSW = produccion ? "usuario@timbrado.example" : "demo";
             string passwordSW = produccion ? "<SW_PASSWORD>" : "123456789";
-            string urlSW = produccion ? "https://services.sw.com.mx" : "http://services.test.sw.com.mx";
+            string urlSW = System.Configuration.ConfigurationManager.AppSettings[produccion ? "SWUrlProduccion" : "SWUrlPruebas"];
 
 
             // Encoding.UTF8.GetString does not strip a byte order mark, so a leading BOM stays in
@@ -458,7 +458,7 @@ namespace WSEmisionV3
 
             if (ine.Entidad != null)
             {
-                for (int i = 0; i < ine.Entidad.Length; i++)
+                for (int i = 0; i < ine.Entidad.Count; i++)
                 {
                     // Each Entidad element is appended even when both of its attributes are empty.
                     XmlElement Entidad = xmlDoc.CreateElement("ine", "Entidad", @"http://www.sat.gob.mx/ine");
@@ -477,7 +477,7 @@ namespace WSEmisionV3
 
                     if (ine.Entidad[i].Contabilidad != null)
                     {
-                        for (int x = 0; x < ine.Entidad[i].Contabilidad.Length; x++)
+                        for (int x = 0; x < ine.Entidad[i].Contabilidad.Count; x++)
                         {
                             // Contabilidad entries with an empty IdContabilidad produce no
                             // element.

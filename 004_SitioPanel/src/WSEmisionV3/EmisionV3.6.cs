@@ -24,14 +24,6 @@ namespace WSEmisionV3
 {
     public partial class EmisionV3 : IDravidexService
     {
-        private static string RUTA_IMG_MAIL_TOP;
-
-        private static string RUTA_IMG_MAIL_BOTTOM;
-
-        public static string RUTA_MENSAJE_COMPROBANTE;
-
-        private static string RUTA_MENSAJE_COMPROBANTE_CANCELADO;
-
         public void GenerarQR(string rutaQR, string RFCEmisor, string RFCReceptor, decimal total, string folioFiscal, string sello)
         {
             QrCode qrcode = new QrEncoder(ErrorCorrectionLevel.H).Encode($"https://verificacfdi.facturaelectronica.sat.gob.mx/default.aspx?re={RFCEmisor}&rr={RFCReceptor}&tt={total}&id={folioFiscal}&fe={sello.Right(8)}");
@@ -311,7 +303,7 @@ namespace WSEmisionV3
 
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                SysaDex.Cancelacion cancelar = new SysaDex.Cancelacion(produccion ? "https://sat.sifei.com.mx:8443/SIFEI/SIFEI?wsdl" :"http://devcfdi.sifei.com.mx:8080/SIFEI/SIFEI?wsdl");
+                SysaDex.Cancelacion cancelar = new SysaDex.Cancelacion(System.Configuration.ConfigurationManager.AppSettings[produccion ? "SifeiUrlProduccion" : "SifeiUrlPruebas"]);
 
                 var uuids = new List<string>();
                 uuids.Add(comprobante.folioFiscal);
@@ -330,7 +322,7 @@ namespace WSEmisionV3
 
                 if (result.IsCancelado)
                 {
-                    mensajeResult = "CFDI cancelado correctamente:" + result.AcuseBE.Acuse;
+                    mensajeResult = "CFDI cancelado correctamente:" + result.AcuseBE.a;
                 }
                 else
                 {
@@ -358,7 +350,7 @@ namespace WSEmisionV3
                 var user = produccion ? "<SW_USER>" : "demo";
                 var pass = produccion ? "<SW_PASSWORD>" : "123456789";
 
-                Cancelation _cancelation = new Cancelation(produccion ? "https://services.sw.com.mx" : "http://services.test.sw.com.mx", user,
+                Cancelation _cancelation = new Cancelation(System.Configuration.ConfigurationManager.AppSettings[produccion ? "SWUrlProduccion" : "SWUrlPruebas"], user,
                 pass);
 
                 var binCer = Convert.ToBase64String(File.ReadAllBytes(cer));
@@ -401,7 +393,7 @@ namespace WSEmisionV3
                 var pass = (contexto.Configuracion.Where(l => l.nombre == "SifeiPass" + (!produccion ? "Pruebas" : "")).FirstOrDefault().valor);
 
                 result = cancelar.cancela(ref mensajeResult, uuids.ToArray(), user, pass,comprobante.Sucursales.Empresas.rfc, cer, key, passwordCertificado,
-                    produccion?MiteRia.Utils.Definiciones.TipoTimbrado.Produccion:MiteRia.Utils.Definiciones.TipoTimbrado.Pruebas);
+                    produccion?MiteRia.Utils.Definiciones.TipoTimbrado.Productivo:MiteRia.Utils.Definiciones.TipoTimbrado.Pruebas);
 
                 if (result.IsCancelado)
                 {

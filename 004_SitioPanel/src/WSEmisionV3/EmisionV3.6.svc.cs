@@ -1,7 +1,5 @@
 namespace WSEmisionV3
 {
-    using CFDI33;
-    using CFDI33.Nomina12;
     using Modelo;
     using MiteRia.Returns;
     using System;
@@ -15,8 +13,6 @@ namespace WSEmisionV3
     using UtileriasGlobales.Helpers;
     using MiteRia.Version3_3;
     using SW.Services.Validate;
-    using SW.Entities.Validate;
-    using Razones.V1;
 
     public partial class EmisionV3 : IDravidexService
     {
@@ -229,7 +225,7 @@ namespace WSEmisionV3
                                         tagcode.xml.Utils u = new tagcode.xml.Utils();
                                         string fechaExpiracionCertificado = u.ExpiracionDeCertificado(ruta);
                                         string noSerie = u.NoSerieDeCertificado(ruta);
-                                        string conexionn = "Server=db.example;Port=3306;Database=DATABASE_NAME;Uid=DB_USER;Pwd=DB_PASSWORD;";
+                                        string conexionn = System.Configuration.ConfigurationManager.ConnectionStrings["CatalogosSAT"].ConnectionString;
                                         MiteRia.Version3_3.CFDI33 generadorXml = new MiteRia.Version3_3.CFDI33(conexionn,
                                                 string.Empty, string.Empty, DateTime.Now, string.Empty, string.Empty, 1, null, "MXN",
                                                 null, 1, "I", "", "44130", "", ruta);//CodigoPostal
@@ -337,7 +333,7 @@ namespace WSEmisionV3
                                     {
                                         string usuarioSW = produccion ? "facturacion@proveedor.example" : "demo";
                                         string contraseniaSW = produccion ? "SW_PASSWORD" : "123456789";
-                                        string url = produccion ? "https://services.sw.com.mx" : "http://services.test.sw.com.mx";
+                                        string url = System.Configuration.ConfigurationManager.AppSettings[produccion ? "SWUrlProduccion" : "SWUrlPruebas"];
 
                                         Empresas empresa = contexto.Empresas.Where(l => l.idEmpresa == usuarioRegistrado.idEmpresa).FirstOrDefault();
                                         var sucursalUsuario = contexto.Sucursales.Where(l => l.idEmpresa == empresa.idEmpresa).FirstOrDefault();

@@ -1,5 +1,4 @@
 using Modelo;
-using Modelo.DTOs;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -12,15 +11,10 @@ using System.ServiceModel;
 using System.Text;
 using System.Xml;
 using UtileriasGlobales;
-using UtileriasGlobales.CodigosQR;
 using UtileriasGlobales.Helpers;
-using UtileriasGlobales.Modelos.CFDI33;
-using UtileriasGlobales.Modelos.CFDI33Pago10;
-using CartaPorteService;
 using System.Net.Mail;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using UtileriasGlobales.Modelos.Enumeraciones;
 
 namespace WSEmisionV3
 {
@@ -73,7 +67,7 @@ namespace WSEmisionV3
                 string keyPK = Path.Combine(pathCertificados, comprobante.idSucursal.ToString(), comprobante.idSucursal + ".key");
                 string pkPass = Cryptography.Desencriptar(contexto.Certificados.Where(l => l.idSucursal == comprobante.idSucursal).FirstOrDefault().contraseniaClavePrivada, false);
 
-                ProcessStartInfo info = new ProcessStartInfo("C:\\OpenSSL-Win32\\bin\\openssl.exe", @"x509 -inform der -in " + RutaEntreComillas(cerPK) + " -out " + RutaEntreComillas(certificadoPFX));
+                ProcessStartInfo info = new ProcessStartInfo(System.Configuration.ConfigurationManager.AppSettings["RutaOpenSSL"], @"x509 -inform der -in " + RutaEntreComillas(cerPK) + " -out " + RutaEntreComillas(certificadoPFX));
                 info.WindowStyle = ProcessWindowStyle.Hidden;
                 info.UseShellExecute = false;
                 info.RedirectStandardOutput = true;
@@ -88,7 +82,7 @@ namespace WSEmisionV3
                 // The key password goes through the CLAVE_PK environment variable rather than the
                 // argument list. This step must run after the certificate conversion and before
                 // the pkcs12 export, which reads both PEM files.
-                ProcessStartInfo Infovalue = new ProcessStartInfo("C:\\OpenSSL-Win32\\bin\\openssl.exe", @"pkcs8 -in " + RutaEntreComillas(keyPK) + " -passin env:CLAVE_PK -inform DER -out " + RutaEntreComillas(llavePFX));
+                ProcessStartInfo Infovalue = new ProcessStartInfo(System.Configuration.ConfigurationManager.AppSettings["RutaOpenSSL"], @"pkcs8 -in " + RutaEntreComillas(keyPK) + " -passin env:CLAVE_PK -inform DER -out " + RutaEntreComillas(llavePFX));
                 Infovalue.EnvironmentVariables["CLAVE_PK"] = pkPass;
                 Infovalue.WindowStyle = ProcessWindowStyle.Hidden;
                 Infovalue.UseShellExecute = false;
@@ -100,7 +94,7 @@ namespace WSEmisionV3
                 // Bundles the PEM certificate and key into a PKCS#12 file. The bundle is protected
                 // with the private key's own password, which is the password later handed to
                 // X509Certificate2.
-                ProcessStartInfo InfoPFX = new ProcessStartInfo("C:\\OpenSSL-Win32\\bin\\openssl.exe", @"pkcs12 -export -in " + RutaEntreComillas(certificadoPFX) + " -inkey " + RutaEntreComillas(llavePFX) + " -passin env:CLAVE_PK -passout env:CLAVE_PK -out " + RutaEntreComillas(pfx));
+                ProcessStartInfo InfoPFX = new ProcessStartInfo(System.Configuration.ConfigurationManager.AppSettings["RutaOpenSSL"], @"pkcs12 -export -in " + RutaEntreComillas(certificadoPFX) + " -inkey " + RutaEntreComillas(llavePFX) + " -passin env:CLAVE_PK -passout env:CLAVE_PK -out " + RutaEntreComillas(pfx));
                 InfoPFX.EnvironmentVariables["CLAVE_PK"] = pkPass;
                 InfoPFX.WindowStyle = ProcessWindowStyle.Hidden;
                 InfoPFX.UseShellExecute = false;
@@ -247,7 +241,7 @@ namespace WSEmisionV3
                 string keyPK = Path.Combine(pathCertificados, comprobante.idSucursal.ToString(), comprobante.idSucursal + ".key");
                 string pkPass = Cryptography.Desencriptar(contexto.Certificados.Where(l => l.idSucursal == comprobante.idSucursal).FirstOrDefault().contraseniaClavePrivada, false);
 
-                ProcessStartInfo info = new ProcessStartInfo("C:\\OpenSSL-Win32\\bin\\openssl", @"x509 -inform der -in " + RutaEntreComillas(cerPK) + " -out " + RutaEntreComillas(cerPEM));
+                ProcessStartInfo info = new ProcessStartInfo(System.Configuration.ConfigurationManager.AppSettings["RutaOpenSSL"], @"x509 -inform der -in " + RutaEntreComillas(cerPK) + " -out " + RutaEntreComillas(cerPEM));
                 info.WindowStyle = ProcessWindowStyle.Hidden;
                 info.UseShellExecute = false;
                 info.RedirectStandardOutput = true;
@@ -257,7 +251,7 @@ namespace WSEmisionV3
                 proceso.Start();
                 proceso.WaitForExit();
 
-                ProcessStartInfo Infovalue = new ProcessStartInfo("C:\\OpenSSL-Win32\\bin\\openssl.exe", @"pkcs8 -in " + RutaEntreComillas(keyPK) + " -passin env:CLAVE_PK -inform DER -out " + RutaEntreComillas(keyPEM));
+                ProcessStartInfo Infovalue = new ProcessStartInfo(System.Configuration.ConfigurationManager.AppSettings["RutaOpenSSL"], @"pkcs8 -in " + RutaEntreComillas(keyPK) + " -passin env:CLAVE_PK -inform DER -out " + RutaEntreComillas(keyPEM));
                 Infovalue.EnvironmentVariables["CLAVE_PK"] = pkPass;
                 Infovalue.WindowStyle = ProcessWindowStyle.Hidden;
                 Infovalue.UseShellExecute = false;
@@ -266,7 +260,7 @@ namespace WSEmisionV3
                 procesovalue.Start();
                 procesovalue.WaitForExit();
 
-                ProcessStartInfo InfoPFX = new ProcessStartInfo("C:\\OpenSSL-Win32\\bin\\openssl", @"pkcs12 -export -in " + RutaEntreComillas(cerPEM) + " -inkey " + RutaEntreComillas(keyPEM) + " -passin env:CLAVE_PK -passout env:CLAVE_PK -out " + RutaEntreComillas(pfx));
+                ProcessStartInfo InfoPFX = new ProcessStartInfo(System.Configuration.ConfigurationManager.AppSettings["RutaOpenSSL"], @"pkcs12 -export -in " + RutaEntreComillas(cerPEM) + " -inkey " + RutaEntreComillas(keyPEM) + " -passin env:CLAVE_PK -passout env:CLAVE_PK -out " + RutaEntreComillas(pfx));
                 InfoPFX.EnvironmentVariables["CLAVE_PK"] = pkPass;
                 InfoPFX.WindowStyle = ProcessWindowStyle.Hidden;
                 InfoPFX.UseShellExecute = false;
@@ -436,7 +430,7 @@ namespace WSEmisionV3
                 learC = new FileStream(CF, FileMode.Create, FileAccess.Write);
                 FileManager.ReadWriteStream(certificateStream, learC);
 
-                ProcessStartInfo info = new ProcessStartInfo("C:\\OpenSSL-Win32\\bin\\openssl.exe", @"x509 -inform der -in " + RutaEntreComillas(CF) + " -out " + RutaEntreComillas(certificado));
+                ProcessStartInfo info = new ProcessStartInfo(System.Configuration.ConfigurationManager.AppSettings["RutaOpenSSL"], @"x509 -inform der -in " + RutaEntreComillas(CF) + " -out " + RutaEntreComillas(certificado));
                 info.WindowStyle = ProcessWindowStyle.Hidden;
                 info.UseShellExecute = false;
                 info.RedirectStandardOutput = true;
@@ -446,7 +440,7 @@ namespace WSEmisionV3
                 proceso.Start();
                 proceso.WaitForExit();
 
-                ProcessStartInfo Infovalue = new ProcessStartInfo("C:\\OpenSSL-Win32\\bin\\openssl.exe", @"pkcs8 -in " + RutaEntreComillas(KF) + " -passin env:CLAVE_PK -inform DER -out " + RutaEntreComillas(llave));
+                ProcessStartInfo Infovalue = new ProcessStartInfo(System.Configuration.ConfigurationManager.AppSettings["RutaOpenSSL"], @"pkcs8 -in " + RutaEntreComillas(KF) + " -passin env:CLAVE_PK -inform DER -out " + RutaEntreComillas(llave));
                 Infovalue.EnvironmentVariables["CLAVE_PK"] = keyPassword;
                 Infovalue.WindowStyle = ProcessWindowStyle.Hidden;
                 Infovalue.UseShellExecute = false;
@@ -455,7 +449,7 @@ namespace WSEmisionV3
                 procesovalue.Start();
                 procesovalue.WaitForExit();
 
-                ProcessStartInfo InfoPFX = new ProcessStartInfo("C:\\OpenSSL-Win32\\bin\\openssl.exe", "pkcs12 -export -in " + RutaEntreComillas(certificado) + " -inkey " + RutaEntreComillas(llave) + " -passin env:CLAVE_PK -passout env:CLAVE_PK -out " + RutaEntreComillas(pfx));
+                ProcessStartInfo InfoPFX = new ProcessStartInfo(System.Configuration.ConfigurationManager.AppSettings["RutaOpenSSL"], "pkcs12 -export -in " + RutaEntreComillas(certificado) + " -inkey " + RutaEntreComillas(llave) + " -passin env:CLAVE_PK -passout env:CLAVE_PK -out " + RutaEntreComillas(pfx));
                 InfoPFX.EnvironmentVariables["CLAVE_PK"] = keyPassword;
                 InfoPFX.WindowStyle = ProcessWindowStyle.Hidden;
                 InfoPFX.UseShellExecute = false;

@@ -1,6 +1,5 @@
 #region DLLs de sistema
 using SysaDex;
-using Estructuras4;
 using Ionic.Zip;
 using Modelo;
 using System;
@@ -264,7 +263,7 @@ namespace WSEmisionV3
                             comprobanteCancelacion.motivo = motivo;
                             comprobanteCancelacion.fecha = DateTime.Now;
                             comprobanteCancelacion.fechaRegistro = DateTime.Now;
-                            comprobanteCancelacion.idCancelacion = resultCancelacionSifei.AcuseBE.Acuse;
+                            comprobanteCancelacion.idCancelacion = resultCancelacionSifei.AcuseBE.a;
                             comprobanteCancelacion.Proceso = 1;
                             context.ComprobantesCancelaciones.Add(comprobanteCancelacion);
                             context.SaveChanges();
