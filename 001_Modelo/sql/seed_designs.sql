@@ -9,7 +9,7 @@ INSERT IGNORE INTO TiposComprobantes (idTipoComprobante, tipoComprobante, estatu
   (1, 'Factura', 1, 'ingreso', 'I'), (7, 'Recibo de nómina', 1, 'egreso', 'N'), (13, 'Recibo de pago', 1, 'pago', 'P');
 INSERT IGNORE INTO TiposImpuestos (idTipoImpuesto, tipoImpuesto, estatus) VALUES (1, 'Retenido', 1), (2, 'Trasladado', 1);
 INSERT IGNORE INTO TiposNombresImpuestos (idTipoNombreImpuesto, idTipoImpuesto, nombreImpuesto, estatus, clave) VALUES
-  (1, 1, 'ISR', 1, '001'), (3, 2, 'IVA', 1, '002');
+  (1, 1, 'IVA', 1, '002'), (2, 1, 'ISR', 1, '001'), (3, 2, 'IVA', 1, '002');
 INSERT IGNORE INTO Cat_TiposFactor (idCatTipoFactor, nombre, estatus) VALUES (1, 'Tasa', 1);
 INSERT IGNORE INTO TiposFormasPagos (idTipoFormasPago, formasPago, estatus, clave) VALUES
   (1, 'Pago en una sola exhibición', 1, 'PUE'), (2, 'Pago en parcialidades o diferido', 1, 'PPD');
@@ -89,7 +89,7 @@ INSERT INTO ComprobantesConceptosImpuestos (idComprobanteConceptoImpuesto, idCom
   (100, 100, 3, 1, '0.160000', 128.00, 800.00), (101, 101, 3, 1, '0.160000', 32.00, 200.00), (103, 103, 3, 1, '0.160000', 80.00, 500.00);
 INSERT INTO ComprobantesImpuestos (idComprobanteImpuesto, idComprobante, idTipoNombreImpuesto, tasa, total, factor) VALUES
   (100, 100, 3, '0.16', 160.00, 'Tasa'), (103, 103, 3, '0.16', 80.00, 'Tasa'),
-  (102, 102, 1, '0', 650.00, 'Tasa');
+  (102, 102, 2, '0', 650.00, 'Tasa');
 INSERT INTO ComprobantesTimbrados (idComprobanteTimbrado, idComprobante, selloDigital, selloSAT, certificadoSAT, cadenaOriginal, fechaTimbrado,
     cancelado, tipoTimbrado) VALUES
   (100, 100, 'SelloEmisorF1001', 'SelloSATF1001', '00001000000505142236', '||1.1|A1F0C2D3-5E6F-4A5B-9C8D-0E1F2A3B4C01|2024-03-15T10:31:02||', '2024-03-15 10:31:02', 0, 5),

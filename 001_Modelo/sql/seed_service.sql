@@ -14,7 +14,7 @@ INSERT IGNORE INTO TiposComprobantes (idTipoComprobante, tipoComprobante, estatu
   (13, 'Recibo de pago', 1, 'pago', 'P');
 INSERT IGNORE INTO TiposImpuestos (idTipoImpuesto, tipoImpuesto, estatus) VALUES (1, 'Retenido', 1), (2, 'Trasladado', 1);
 INSERT IGNORE INTO TiposNombresImpuestos (idTipoNombreImpuesto, idTipoImpuesto, nombreImpuesto, estatus, clave) VALUES
-  (1, 1, 'ISR', 1, '001'), (2, 1, 'IVA', 1, '002'), (3, 2, 'IVA', 1, '002'), (4, 2, 'IEPS', 1, '003'), (5, 1, 'IEPS', 1, '003'),
+  (1, 1, 'IVA', 1, '002'), (2, 1, 'ISR', 1, '001'), (3, 2, 'IVA', 1, '002'), (4, 2, 'IEPS', 1, '003'), (5, 1, 'IEPS', 1, '003'),
   (6, 2, 'ISH', 1, 'ISH');
 INSERT IGNORE INTO Cat_TiposFactor (idCatTipoFactor, nombre, estatus) VALUES (1, 'Tasa', 1), (2, 'Cuota', 1), (3, 'Exento', 1);
 INSERT IGNORE INTO TiposFormasPagos (idTipoFormasPago, formasPago, estatus, clave) VALUES
@@ -109,8 +109,8 @@ INSERT IGNORE INTO Configuracion (idConfiguracion, nombre, valor, categoria, enc
 -- The other PAC accounts the cancellation routes name (Configuracion by nombre, SucursalPax by branch).
 INSERT INTO Configuracion (idConfiguracion, nombre, valor, categoria, encriptado, estatus) VALUES
   (200, 'idAccesoPlataformasProduccion', 'acceso-plataformas', 'timbrado', 0, 1),
-  (201, 'SifeiUserPruebas', 'sifei_usuario', 'timbrado', 0, 1), (202, 'SifeiPassPruebas', 'sifei_pw', 'timbrado', 0, 1),
-  (203, 'SifeiEquipoPruebas', 'sifei_equipo', 'timbrado', 0, 1);
+  (201, 'SifeiUserPruebas', 'sifei_usuario', 'Sifei', 0, 1), (202, 'SifeiPassPruebas', 'sifei_pw', 'Sifei', 0, 1),
+  (203, 'SifeiEquipoPruebas', 'sifei_equipo', 'Sifei', 0, 1);
 INSERT INTO SucursalPax (idSucusarIlimitado, idSucursal, usuario, contrasenia, contraseniaPax) VALUES (200, 200, 'pax_usuario', NULL, 'pax_pw');
 
 -- A stamped invoice of seed_designs.sql's company 100 (its customer 100) for the document operations of the

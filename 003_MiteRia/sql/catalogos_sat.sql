@@ -50,6 +50,7 @@ INSERT INTO catalogo (catalogo, clave, descripcion) VALUES
   ('c_TipoCadenaPago','01','SPEI'),
   -- Addresses (comercio exterior; LugarExpedicion)
   ('c_CodigoPostal','44100','Guadalajara, Jalisco'), ('c_CodigoPostal','44200','Guadalajara, Jalisco'),
+  ('c_CodigoPostal','44130','Guadalajara, Jalisco'),  -- the LugarExpedicion of CargarCSD's test document
   ('c_CodigoPostal','45010','Zapopan, Jalisco'), ('c_CodigoPostal','45080','Zapopan, Jalisco'), ('c_CodigoPostal','64000','Monterrey, Nuevo León'),
   ('c_Colonia','0001','Guadalajara Centro (44100)'), ('c_Localidad','02','Guadalajara (JAL)'),
   ('c_Municipio','039','Guadalajara (JAL)'), ('c_Municipio','120','Zapopan (JAL)'),

@@ -272,7 +272,7 @@ namespace WSEmisionV3
                     {
                        
                         //Creamos la nómina 1.2
-                        compXML.Nomina12_DefineNomina(cfdi.Complemento.Nomina.TipoNomina, cfdi.Complemento.Nomina.FechaPago, cfdi.Complemento.Nomina.FechaInicialPago, cfdi.Complemento.Nomina.FechaPago, cfdi.Complemento.Nomina.NumDiasPagados.ToDecimal(), cfdi.Complemento.Nomina.TotalPercepciones != null && cfdi.Complemento.Nomina.TotalPercepciones.ToDecimal() > 0 ? cfdi.Complemento.Nomina.TotalPercepciones.ToDecimal() : (decimal?)null, cfdi.Complemento.Nomina.TotalDeducciones != null && cfdi.Complemento.Nomina.TotalDeducciones.ToDecimal() > 0 ? cfdi.Complemento.Nomina.TotalDeducciones.ToDecimal() : (decimal?)null, cfdi.Complemento.Nomina.TotalOtrosPagos != null && cfdi.Complemento.Nomina.TotalOtrosPagos.ToDecimal() > 0 ? cfdi.Complemento.Nomina.TotalOtrosPagos.ToDecimal() : (decimal?)null);
+                        compXML.Nomina12_DefineNomina(cfdi.Complemento.Nomina.TipoNomina, cfdi.Complemento.Nomina.FechaPago, cfdi.Complemento.Nomina.FechaInicialPago, cfdi.Complemento.Nomina.FechaFinalPago, cfdi.Complemento.Nomina.NumDiasPagados.ToDecimal(), cfdi.Complemento.Nomina.TotalPercepciones != null && cfdi.Complemento.Nomina.TotalPercepciones.ToDecimal() > 0 ? cfdi.Complemento.Nomina.TotalPercepciones.ToDecimal() : (decimal?)null, cfdi.Complemento.Nomina.TotalDeducciones != null && cfdi.Complemento.Nomina.TotalDeducciones.ToDecimal() > 0 ? cfdi.Complemento.Nomina.TotalDeducciones.ToDecimal() : (decimal?)null, cfdi.Complemento.Nomina.TotalOtrosPagos != null && cfdi.Complemento.Nomina.TotalOtrosPagos.ToDecimal() > 0 ? cfdi.Complemento.Nomina.TotalOtrosPagos.ToDecimal() : (decimal?)null);
 
                         //Definimos los datos generales del empleador e emisor
                         var registroPatronal = cfdi.Complemento.Nomina.Receptor.TipoContrato != "09" ? emisor.RegistroPatronal : string.Empty;
@@ -401,10 +401,10 @@ namespace WSEmisionV3
                         string pathnewlocal = context.Configuracion.Where(q => q.idConfiguracion == 1).FirstOrDefault().valor;
                         // The layout is <configuration row
                         // 1>\sucursales\comprobantesEmison\sinValidar\<year>\<month>\<company>\<branch>\<ticks>.
-                        var directorys = Path.Combine(pathnewlocal, @"sucursales\comprobantesEmison\sinValidar\", now.Year.ToString(), now.Month.ToString(), emisor.idEmpresa.ToString() , sucursal.idSucursal.ToString(), fecha);
+                        var directorys = Path.Combine(pathnewlocal, "sucursales", "comprobantesEmison", "sinValidar", now.Year.ToString(), now.Month.ToString(), emisor.idEmpresa.ToString() , sucursal.idSucursal.ToString(), fecha);
                         FileManager.CrearDirectorios(directorys);
 
-                        string pathXML = directorys + "\\cfdi_creado_" + fecha + ".xml";
+                        string pathXML = Path.Combine(directorys, "cfdi_creado_" + fecha + ".xml");
                         // The unsealed XML must be saved first, because the construction and INE
                         // steps below are given this path rather than the in-memory document.
                         respuesta.XML.Save(pathXML);

@@ -870,13 +870,14 @@ namespace WSEmisionV3
                     #region Estado y Ciudad
                     // When ClaveEntFed names a known state that differs from the state of the
                     // client's city, the client is moved to the first city listed for that state.
+                    // A client added above is no proxy: its city is read by its id.
                     if (cfdi.Complemento.Nomina.Receptor.ClaveEntFed != null)
                     {
                         var tipoEstado = contexto.Estados.Where(l => l.clave == cfdi.Complemento.Nomina.Receptor.ClaveEntFed).FirstOrDefault();
                         if (tipoEstado != null)
                         {
                             var validarPorEstado = contexto.Ciudades.Where(l => l.idEstado == tipoEstado.idEstado).FirstOrDefault();
-                            if (cliente.Ciudades.idEstado != tipoEstado.idEstado)
+                            if ((cliente.Ciudades ?? contexto.Ciudades.Find(cliente.idCiudad)).idEstado != tipoEstado.idEstado)
                             {
                                 cliente.idCiudad = validarPorEstado.idCiudad;
                             }

@@ -204,7 +204,7 @@ jsonRequest = jsonRequest.Remove(jsonRequest.Length - 1);
 jsonRequest += "}";
 
 //Se realiza esta modificación dado el nivel de detalle al que se lleva el atributo de un monto unitario
-jsonRequest = jsonRequest.Replace("0000\"", "\"");
+jsonRequest = System.Text.RegularExpressions.Regex.Replace(jsonRequest, "(\\.\\d*)0000\"", "$1\"");
 
                                             return Emision(usuario, contrasenia, serie, 4, jsonRequest);
                                         }

@@ -122,7 +122,7 @@ namespace WSEmisionV3
                                                 "\",                \"ImpPagado\": \"" + montoPago +
                                                 "\",                \"ImpSaldoInsoluto\": \"" + (saldoAnterior - montoPago) +
                                                 "\"            }]        }]    }}}";
-                                            comprobanteJson = comprobanteJson.Replace("0000\"", "\"");
+                                            comprobanteJson = System.Text.RegularExpressions.Regex.Replace(comprobanteJson, "(\\.\\d*)0000\"", "$1\"");
                                             return Emision(usuario, contrasenia, serie, 13, comprobanteJson);
                                         }
                                         else
@@ -207,7 +207,6 @@ namespace WSEmisionV3
                                     }
                                     else if (!contexto.Certificados.Where(l => l.idSucursal == sucursalUsuario.idSucursal).Any())
                                     {
-                                        RUTA_MENSAJE_COMPROBANTE = "";
                                         string rutaConfiguracion = contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
 
                                         string rutaBase = Path.Combine(rutaConfiguracion, "temporal");
