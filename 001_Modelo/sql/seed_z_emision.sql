@@ -15,6 +15,9 @@ INSERT INTO Usuarios (idUsuario, idEmpresa, nombre, usuario, contrasenia, coment
   (300, 300, 'Usuario de emisiones', 'svc_emision', 'c2VlZC1pdi1zZXJ2aWNlMTWpF+4cGNwsiPNd6IQD58s=', 'seed', 1, 0, 0, 0),
   (301, 301, 'Usuario ilimitado', 'svc_ilimitado', 'c2VlZC1pdi1zZXJ2aWNlMTWpF+4cGNwsiPNd6IQD58s=', 'seed', 1, 0, 0, 0),
   (302, 302, 'Usuario Pax', 'svc_pax', 'c2VlZC1pdi1zZXJ2aWNlMTWpF+4cGNwsiPNd6IQD58s=', 'seed', 1, 0, 0, 0);
+-- 300's invoice design (the default view), which TimbrarCFDI copies to what it stamps.
+INSERT INTO DiseniosComprobantesEmpresas (idDiseniosComprobantesEmpresas, idEmpresa, idTipoDisenioComprobante, pagare, colorTitulo,
+    colorTexto, colorTablaFondo, colorTabla, colorBordes) VALUES (300, 300, 1, 0, '#1F4E79', '#111111', '#DCE6F1', '#FFFFFF', '#1F4E79');
 INSERT INTO Sucursales (idSucursal, idEmpresa, idCiudad, nombre, alias, codigoPostal, email, estatus, fechaRegistro, ilimitado) VALUES
   (300, 300, 200, 'Matriz', 'MATRIZ', '45010', 'emision@servicio.test', 1, NOW(), 0),
   (301, 301, 200, 'Ilimitada', 'ILIMITADA', '45010', 'ilimitado@servicio.test', 1, NOW(), 1),

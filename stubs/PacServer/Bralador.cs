@@ -1,7 +1,7 @@
 // Stand-in for the SIFEI PAC's "Bralador" stamping service (not the real service; the real one
 // can't be had). It does the work for real: getCFDI checks the seal of a CFDI 3.2 (or 3.3) against
 // the certificate inside it and adds a TimbreFiscalDigital (1.0 for 3.2, 1.1 for 3.3) sealed with a
-// stand-in PAC key; getXML gives back a stamp by the hash of the document's original string;
+// stand-in PAC key (a sector-primario CFDI sealed by SIFEI.cs carries the buyer's, the Receptor's, certificate); getXML gives back a stamp by the hash of the document's original string;
 // cancelaCFDI records UUIDs and answers with a signed acuse.
 //
 // WIRE CONTRACT (SOAP 1.1, document/literal wrapped; what every client of it copies):
@@ -13,7 +13,7 @@
 //                (archivoZIP is a zip whose first entry is the sealed XML; plain XML bytes are taken too)
 //   getXML       SOAPAction "urn:bralador/getXML"
 //                in  getXML(usuario, password, hash)   hash = lowercase hex SHA-1 or SHA-256 of the
-//                    UTF-8 original string of the stamped CFDI (3.2: XsltSat/cadenaoriginal_3_2.xslt)
+//                    UTF-8 original string of the stamped CFDI (XsltSat/cadenaoriginal_3_2.xslt, _3_3.xslt)
 //                out getXMLResponse/getXMLResult: string, the tfd:TimbreFiscalDigital element alone
 //   cancelaCFDI  SOAPAction "urn:bralador/cancelaCFDI"
 //                in  cancelaCFDI(rfc, password, rfcEmisor, pfx: string, passwordPfx, uuids: <string/>*)
@@ -151,7 +151,7 @@ namespace PacServer
             if (string.IsNullOrEmpty(usuario) || string.IsNullOrEmpty(password)) throw Fault("300", "Autenticación inválida");
         }
 
-        public byte[] getCFDI(string usuario, string password, byte[] archivoZIP, string serie, string idEquipo)
+        public byte[] getCFDI(string usuario, string password, byte[] archivoZIP, string serie, string idEquipo, bool sectorPrimario = false)
         {
             Login(usuario, password);
             var doc = new XmlDocument { PreserveWhitespace = true, XmlResolver = null };
@@ -174,7 +174,7 @@ namespace PacServer
                     throw new CryptographicException("el sello no corresponde a la cadena original");
             }
             catch (Exception e) { throw Fault("302", "Sello mal formado o inválido: " + e.Message); }
-            var emisor = (XmlElement)root.GetElementsByTagName("Emisor", CFDI)[0];
+            var emisor = (XmlElement)root.GetElementsByTagName(sectorPrimario ? "Receptor" : "Emisor", CFDI)[0];
             string rfc = emisor == null ? "" : emisor.GetAttribute(v32 ? "rfc" : "Rfc");
             if (rfc == "" || !cert.Subject.ToUpperInvariant().Contains(rfc.ToUpperInvariant()))
                 throw Fault("303", "El certificado no corresponde al emisor " + rfc);
@@ -283,7 +283,7 @@ namespace PacServer
             return e.GetAttribute("rfc") + e.GetAttribute("Rfc");
         }
 
-        static byte[] Unzip(byte[] data)
+        internal static byte[] Unzip(byte[] data)
         {
             if (data == null || data.Length < 2 || data[0] != 'P' || data[1] != 'K') return data;
             using (var zip = new ZipArchive(new MemoryStream(data)))
@@ -294,7 +294,7 @@ namespace PacServer
             }
         }
 
-        static string CadenaOriginal(XmlDocument doc, string version)
+        internal static string CadenaOriginal(XmlDocument doc, string version)
         {
             string xslt = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XsltSat", "cadenaoriginal_" + version.Replace('.', '_') + ".xslt");
             if (!File.Exists(xslt)) throw Fault("301", "No hay transformación para la versión " + version);
@@ -314,7 +314,7 @@ namespace PacServer
         static XmlElement Timbre(XmlDocument doc, bool v10, string selloCFD)
         {
             X509Certificate2 pac = PacCertificate();
-            string noCert = Encoding.ASCII.GetString(Enumerable.Range(0, pac.SerialNumber.Length / 2).Select(i => Convert.ToByte(pac.SerialNumber.Substring(i * 2, 2), 16)).ToArray());
+            string noCert = NoCertificado(pac);
             string uuid = Guid.NewGuid().ToString().ToUpperInvariant(), fecha = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
             string[] nombres = v10 ? new[] { "version", "UUID", "FechaTimbrado", "selloCFD", "noCertificadoSAT" }
                                    : new[] { "Version", "UUID", "FechaTimbrado", "RfcProvCertif", "SelloCFD", "NoCertificadoSAT" };
@@ -328,6 +328,12 @@ namespace PacServer
             byte[] sello = pac.GetRSAPrivateKey().SignData(Encoding.UTF8.GetBytes(cadena), v10 ? HashAlgorithmName.SHA1 : HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             tfd.SetAttribute(v10 ? "selloSAT" : "SelloSAT", Convert.ToBase64String(sello));
             return tfd;
+        }
+
+        // The 20-digit certificate number a SAT serial spells in ASCII.
+        internal static string NoCertificado(X509Certificate2 c)
+        {
+            return Encoding.ASCII.GetString(Enumerable.Range(0, c.SerialNumber.Length / 2).Select(i => Convert.ToByte(c.SerialNumber.Substring(i * 2, 2), 16)).ToArray());
         }
 
         // The stand-in PAC certificate and key, made once by openssl and kept in the data folder.
@@ -346,7 +352,7 @@ namespace PacServer
             return new X509Certificate2(pfx, "", X509KeyStorageFlags.Exportable);
         }
 
-        static string OpenSsl(string args, string password = "")
+        internal static string OpenSsl(string args, string password = "")
         {
             var si = new ProcessStartInfo("openssl", args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             si.EnvironmentVariables["PFX_PASS"] = password ?? "";

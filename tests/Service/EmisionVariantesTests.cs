@@ -10,7 +10,8 @@ using static Tests.Service.CatalogosTests;
 namespace Tests.Service
 {
     // Emision's variants by type and complement, its stamp routes, EmisionEgreso and EmisionPago, up to
-    // where Emision stops: MiteRia's sealing, whose schema list is hidden (README). Before it the service
+    // where Emision stops: MiteRia's sealing, whose schema list is hidden (README); type 8 (sector primario),
+    // sealed and stamped at the SIFEI stand-in, runs to the end. Before the seal the service
     // writes the document it built, cfdi_creado_<ticks>.xml under Configuracion row 1; each test reads it.
     // Rows: 001_Modelo/sql/seed_z_emision.sql (companies 300-302, all stamping as AAA010101AAA).
     public class EmisionVariantesTests : ServicioTest
@@ -165,19 +166,28 @@ namespace Tests.Service
         }
 
         [Fact]
-        public void EmisionSendsAPrimarySectorInvoiceToSifeiWithTheRolesSwapped()
+        public void EmisionHasSifeiSealAndStampAPrimarySectorInvoiceAndSavesIt()
         {
-            // Type 8 is not sealed here: SIFEI gets it with the receptor as the issuer and the branch's CSD in an addenda.
-            DateTime desde = DateTime.Now.AddSeconds(-1);
-            new EmisionV3().Emision("svc_emision", "Demo1234", "V", 8, Cfdi("'SubTotal':'100.00','Total':'100.00'").Replace("DNO010101AB1", "PRO850101AB1").Replace("Distribuidora Norte", "Productor Agricola"));
-            FileInfo enviado = new DirectoryInfo(Datos).GetFiles("*cfdi_sectorPrimario_*", SearchOption.AllDirectories).Where(f => f.LastWriteTime >= desde).OrderBy(f => f.LastWriteTime).Last();
-            XDocument xml = XDocument.Parse(File.ReadAllText(enviado.FullName));
-            Assert.Equal(new[] { "PRO850101AB1", "616" }, new[] { A(Nodos(xml, "Emisor").Single(), "Rfc"), A(Nodos(xml, "Emisor").Single(), "RegimenFiscal") });
-            Assert.Equal("AAA010101AAA", A(Nodos(xml, "Receptor").Single(), "Rfc"));
-            Assert.Equal("", A(xml.Root, "Sello"));
-            XElement addenda = Nodos(xml, "SectorPrimarioSIFEI").Single();
-            Assert.Equal(File.ReadAllBytes(Datos + "certificados/300/300.cer"), Convert.FromBase64String(A(addenda, "certificado")));
-            Assert.Equal("12345678a", A(addenda, "claveKey"));
+            // Type 8 is not sealed here: SIFEI gets it with the receptor as the issuer and the branch's CSD in an addenda,
+            // seals it with that CSD and stamps it; it is then saved with its XML and PDF like any stamped document.
+            Dictionary<string, object> r = Json(new EmisionV3().Emision("svc_emision", "Demo1234", "V", 8, Cfdi("'SubTotal':'100.00','Total':'100.00'")
+                .Replace("DNO010101AB1", "PRO850101AB1").Replace("Distribuidora Norte", "Productor Agricola")));
+            Assert.True((bool)r["response"], (string)r["message"]);
+            string uuid = (string)((Dictionary<string, object>)r["data"])["UUID"], folio = (string)((Dictionary<string, object>)r["data"])["folio"];
+            int id;
+            using (var db = new global::Modelo.DraviDexEntities())
+            {
+                id = db.Comprobantes.Single(c => c.folioFiscal == uuid).idComprobante;
+                Assert.True(db.ComprobantesTimbrados.Any(t => t.idComprobante == id));
+            }
+            // The saved files, in the company's, branch's and document's folder (the '\' are the code's).
+            string[] archivos = Directory.GetFiles(Datos, uuid + ".*", SearchOption.AllDirectories).Where(a => a.Contains(@"comprobantesEmison\pruebas/") && a.Contains("/300/300/" + id + "/")).ToArray();
+            XDocument xml = XDocument.Parse(File.ReadAllText(archivos.Single(a => a.EndsWith(".xml"))));
+            Assert.Equal(new[] { "PRO850101AB1", "AAA010101AAA" }, new[] { A(Nodos(xml, "Emisor").Single(), "Rfc"), A(Nodos(xml, "Receptor").Single(), "Rfc") });
+            Assert.Equal(File.ReadAllBytes(Datos + "certificados/300/300.cer"), Convert.FromBase64String(A(xml.Root, "Certificado")));
+            Assert.Equal(uuid, A(Nodos(xml, "TimbreFiscalDigital").Single(), "UUID"));
+            string pdf = System.Text.Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(archivos.Single(a => a.EndsWith(".pdf"))));
+            Assert.All(new[] { uuid, "(V - " + folio + ")", "$100.00" }, t => Assert.Contains(t, pdf));
         }
 
         // The stamp route by balance: an unlimited plan's window is not implemented ("Error000", nothing built); a

@@ -622,7 +622,7 @@ namespace WSEmisionV3
                 // rutaArchivos\sucursales\comprobantesEmison\validos\<year>\3\<idEmpresa>\<idSucursal>\<idComprobante>.
                 // Month is not zero-padded, so March gives "3".
                 string directorio = System.IO.Path.Combine(rutaArchivos,
-                    @"sucursales\comprobantesEmison\" + (produccion ? "validos" : "pruebas") + @"\",
+                    @"sucursales\comprobantesEmison\" + (produccion ? "validos" : "pruebas"),
                     fechaEmision.Year.ToString(),
                     fechaEmision.Month.ToString(),
                     empresaTemp.idEmpresa.ToString(),  //idEmpresa
