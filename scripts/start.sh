@@ -3,7 +3,8 @@
 # the PAC/SAT stand-in server (stubs/PacServer, :8091), the SMTP sink (stubs/smtp-sink, :2525), and the
 # service itself: fastcgi-mono-server4 (:9000) behind nginx (:8080) serving 004_SitioPanel, so that
 # http://127.0.0.1:8080/EmisionV3.svc answers. Build first (dotnet build DraviDex.sln): the host recycles
-# when bin/ changes. Each process's id is kept in $RUN/*.pid for scripts/stop.sh.
+# when bin/ changes. The host runs in Mexican Spanish (LANG), as the code was written for: {0:C} is $.
+# Each process's id is kept in $RUN/*.pid for scripts/stop.sh.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 RUN=${DRAVIDEX_RUN:-/var/tmp/dravidex-run}
@@ -12,7 +13,7 @@ mkdir -p "$RUN"
 
 bash "$ROOT/scripts/db-start.sh"
 
-# The data folders the service writes to, with the mail templates (and other files) it reads.
+# The data folders the service writes to, with the mail templates and the seeded invoices' stamped XML it reads.
 mkdir -p "$DATA"/{emision,emisionWebhook,temporal,mensajes,images,sucursales,certificados,xslt}
 cp -r "$ROOT/004_SitioPanel/data/." "$DATA/"
 cp "$ROOT/stubs/openssl/openssl" "$DATA/openssl"                                   # Web.config's RutaOpenSSL
@@ -44,7 +45,7 @@ wait_for() {  # what, seconds, test command...
 
 start pacserver pacserver.log mono "$ROOT/stubs/PacServer/bin/Debug/net48/PacServer.exe"
 start smtp smtp.log python3 "$ROOT/stubs/smtp-sink/sink.py"
-start fastcgi fastcgi.log env MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$ROOT/004_SitioPanel/" /socket=tcp:127.0.0.1:9000
+start fastcgi fastcgi.log env MONO_IOMAP=all LANG=es_MX.UTF-8 fastcgi-mono-server4 /applications=/:"$ROOT/004_SitioPanel/" /socket=tcp:127.0.0.1:9000
 cat >"$RUN/nginx.conf" <<NGINX
 worker_processes 1; daemon off; pid $RUN/nginx.run.pid; error_log $RUN/nginx-error.log;
 events { worker_connections 64; }

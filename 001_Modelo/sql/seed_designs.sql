@@ -19,16 +19,16 @@ INSERT IGNORE INTO Estados (idEstado, estado, clave) VALUES (14, 'Jalisco', 'JAL
 INSERT IGNORE INTO Ciudades (idCiudad, idEstado, ciudad) VALUES (537, 14, 'Guadalajara');
 INSERT IGNORE INTO TiposDiseniosComprobantes (idTipoDisenioComprobante, disenio, estatus) VALUES
   (1, 'Predeterminado', 1), (98, 'Pago', 1), (99, 'Nómina', 1);
+INSERT IGNORE INTO TiposRegimenFiscal (idTipoRegimenFiscal, nombre, valor, fisica, moral, estatus) VALUES
+  (200, 'General de Ley Personas Morales', '601', 0, 1, 1);
+INSERT IGNORE INTO Cat_UsoCFDI (idCatUsoCFDI, clave, nombre, fisica, moral, estatus) VALUES
+  (201, 'G03', 'Gastos en general', 1, 1, 1), (203, 'P01', 'Por definir', 1, 1, 1);
 INSERT INTO Configuracion (idConfiguracion, nombre, valor, categoria, encriptado, estatus) VALUES
   (1, 'RutaDatos', '/var/tmp/dravidex-data/', 'rutas', 0, 1),
   (2, 'RutaCertificados', '/var/tmp/dravidex-data/certificados/', 'rutas', 0, 1)
   ON DUPLICATE KEY UPDATE valor = VALUES(valor);
 
 INSERT INTO TiposMonedas (idTipoMoneda, moneda, valor, estatus, nombre) VALUES (100, 'MXN', '1', 1, 'Pesos');
-INSERT INTO TiposRegimenFiscal (idTipoRegimenFiscal, nombre, valor, fisica, moral, estatus) VALUES
-  (100, 'General de Ley Personas Morales', '601', 0, 1, 1);
-INSERT INTO Cat_UsoCFDI (idCatUsoCFDI, clave, nombre, fisica, moral, estatus) VALUES
-  (100, 'G03', 'Gastos en general', 1, 1, 1), (101, 'P01', 'Por definir', 1, 1, 1);
 INSERT INTO TiposBancos (idTipoBanco, clave, nombre, razonSocial, estatus) VALUES (100, '012', 'BBVA', 'BBVA México', 1);
 INSERT INTO TiposRegimenContratacion (idTipoRegimenContratacion, clave, descripcion, estatus) VALUES (100, '02', 'Sueldos', 1);
 INSERT INTO TiposPercepciones (idTipoPercepcion, clave, descripcion, estatus) VALUES (100, '001', 'Sueldos, Salarios Rayas y Jornales', 1);
@@ -38,7 +38,7 @@ INSERT INTO TiposDeducciones (idTipoDeduccion, clave, descripcion, estatus) VALU
 INSERT INTO Empresas (idEmpresa, idCiudad, nombre, rfc, direccionWeb, calle, numeroExt, numeroInt, colonia, codigoPostal, telefono,
     emailContacto, fechaRegistro, timbresDisponibles, estatus, regimenFiscal, idTipoRegimenFiscal) VALUES
   (100, 537, 'Comercializadora Ejemplo SA de CV', 'CEJ100101AB1', 'www.comercializadora.test', 'Av. Juárez', '100', 'B', 'Centro',
-   '44100', '3312345678', 'facturas@comercializadora.test', '2024-01-02', 50, 1, 'General de Ley Personas Morales', 100);
+   '44100', '3312345678', 'facturas@comercializadora.test', '2024-01-02', 50, 1, 'General de Ley Personas Morales', 200);
 INSERT INTO Sucursales (idSucursal, idEmpresa, idCiudad, nombre, alias, calle, numeroExt, colonia, codigoPostal, email, estatus,
     fechaRegistro, ilimitado, anexoComprobante) VALUES
   (100, 100, 537, 'Matriz', 'MATRIZ', 'Av. Juárez', '100', 'Centro', '44100', 'facturas@comercializadora.test', 1, '2024-01-02', 0,
@@ -65,10 +65,10 @@ INSERT INTO DiseniosComprobantesEmpresas (idDiseniosComprobantesEmpresas, idEmpr
 INSERT INTO Comprobantes (idComprobante, idTipoComprobante, idSucursal, idTipoFormasPago, idTipoMoneda, idCliente, idTipoMetodoPago,
     prefactura, estatus, subtotal, descuento, totalDescuento, total, fechaEmision, folioFiscal, pagoCompleto, cancelado, nomina,
     retencion, idCatUsoCFDI) VALUES
-  (100, 1, 100, 1, 100, 100, 3, 0, 1, 1000.00, 0, 0.00, 1160.00, '2024-03-15 10:30:00', 'A1F0C2D3-5E6F-4A5B-9C8D-0E1F2A3B4C01', 1, 0, 0, 0, 100),
-  (103, 1, 100, 2, 100, 100, 3, 0, 1, 500.00, 0, 0.00, 580.00, '2024-03-18 09:00:00', 'B2E1D3C4-6F70-4B6C-8D9E-1F2A3B4C5D03', 0, 0, 0, 0, 100),
-  (101, 13, 100, NULL, 100, 100, NULL, 0, 1, 0.00, 0, 0.00, 0.00, '2024-04-02 12:00:00', 'C3D2E4F5-7081-4C7D-9EAF-2A3B4C5D6E11', 1, 0, 0, 0, 101),
-  (102, 7, 100, 1, 100, 101, 3, 0, 1, 7500.00, 0, 830.00, 6670.00, '2024-03-31 18:00:00', 'D4E3F5A6-8192-4D8E-AFB0-3B4C5D6E7F22', 1, 0, 1, 0, 101);
+  (100, 1, 100, 1, 100, 100, 3, 0, 1, 1000.00, 0, 0.00, 1160.00, '2024-03-15 10:30:00', 'A1F0C2D3-5E6F-4A5B-9C8D-0E1F2A3B4C01', 1, 0, 0, 0, 201),
+  (103, 1, 100, 2, 100, 100, 3, 0, 1, 500.00, 0, 0.00, 580.00, '2024-03-18 09:00:00', 'B2E1D3C4-6F70-4B6C-8D9E-1F2A3B4C5D03', 0, 0, 0, 0, 201),
+  (101, 13, 100, NULL, 100, 100, NULL, 0, 1, 0.00, 0, 0.00, 0.00, '2024-04-02 12:00:00', 'C3D2E4F5-7081-4C7D-9EAF-2A3B4C5D6E11', 1, 0, 0, 0, 203),
+  (102, 7, 100, 1, 100, 101, 3, 0, 1, 7500.00, 0, 830.00, 6670.00, '2024-03-31 18:00:00', 'D4E3F5A6-8192-4D8E-AFB0-3B4C5D6E7F22', 1, 0, 1, 0, 203);
 INSERT INTO ComprobantesDetalles (idComprobanteDetalle, idComprobante, cliente, tipoComprobante, moneda, tipoCambio, sucursal, metodoPago,
     formaPago, numeroCuentaPago, condicionesPago, referencias, serie, folio) VALUES
   (100, 100, 'Distribuidora del Bajío SA de CV', 'Factura', 'MXN', 1, 'Matriz', '03 - Transferencia electrónica de fondos', 'PUE', '4321',

@@ -29,14 +29,14 @@ INSERT IGNORE INTO TiposDiseniosComprobantes (idTipoDisenioComprobante, disenio,
   (1, 'Predeterminado', 1), (2, 'Profesional', 1), (3, 'Sin bordes', 1), (4, 'Solo bordes', 1), (5, 'Con fondos', 1),
   (10, 'Dorladex', 1), (98, 'Pago', 1), (99, 'Nómina', 1);
 
-INSERT INTO Cat_UsoCFDI (idCatUsoCFDI, clave, nombre, fisica, moral, estatus) VALUES
+INSERT IGNORE INTO Cat_UsoCFDI (idCatUsoCFDI, clave, nombre, fisica, moral, estatus) VALUES
   (200, 'G01', 'Adquisición de mercancias', 1, 1, 1), (201, 'G03', 'Gastos en general', 1, 1, 1),
   (202, 'D01', 'Honorarios médicos, dentales y gastos hospitalarios', 1, 0, 1), (203, 'P01', 'Por definir', 1, 1, 1),
   (204, 'I01', 'Construcciones', 1, 1, 0);
 INSERT INTO Cat_TiposRelacion (idCatTipoRelacion, clave, nombre, estatus) VALUES
   (200, '01', 'Nota de crédito de los documentos relacionados', 1), (201, '04', 'Sustitución de los CFDI previos', 1),
   (202, '07', 'CFDI por aplicación de anticipo', 1), (203, '05', 'Traslados de mercancias facturados previamente', 0);
-INSERT INTO TiposRegimenFiscal (idTipoRegimenFiscal, nombre, valor, fisica, moral, estatus) VALUES
+INSERT IGNORE INTO TiposRegimenFiscal (idTipoRegimenFiscal, nombre, valor, fisica, moral, estatus) VALUES
   (200, 'General de Ley Personas Morales', '601', 0, 1, 1), (201, 'Sueldos y Salarios e Ingresos Asimilados a Salarios', '605', 1, 0, 1),
   (202, 'Régimen Simplificado de Confianza', '626', 1, 1, 1), (203, 'Consolidación', '609', 0, 1, 0);
 INSERT INTO Cat_Unidades (idCatUnidad, clave, nombre, simbolo, estatus) VALUES
@@ -114,11 +114,12 @@ INSERT INTO Configuracion (idConfiguracion, nombre, valor, categoria, encriptado
 INSERT INTO SucursalPax (idSucusarIlimitado, idSucursal, usuario, contrasenia, contraseniaPax) VALUES (200, 200, 'pax_usuario', NULL, 'pax_pw');
 
 -- A stamped invoice of seed_designs.sql's company 100 (its customer 100) for the document operations of the
--- service (PDF, ticket, QR, mail), apart from the documents the designs' own tests read.
+-- service (PDF, ticket, QR, mail), apart from the documents the designs' own tests read. Its stamped XML is under
+-- 004_SitioPanel/data/sucursales/, which scripts/start.sh copies to the data folder.
 INSERT INTO Comprobantes (idComprobante, idTipoComprobante, idSucursal, idTipoFormasPago, idTipoMoneda, idCliente, idTipoMetodoPago,
     prefactura, estatus, subtotal, descuento, totalDescuento, total, fechaEmision, folioFiscal, pagoCompleto, cancelado, nomina,
     retencion, idCatUsoCFDI) VALUES
-  (200, 1, 100, 1, 100, 100, 3, 0, 1, 300.00, 0, 0.00, 348.00, '2024-05-10 09:00:00', 'E5F6A7B8-1C2D-4E3F-8A9B-0C1D2E3F4A20', 1, 0, 0, 0, 100);
+  (200, 1, 100, 1, 100, 100, 3, 0, 1, 300.00, 0, 0.00, 348.00, '2024-05-10 09:00:00', 'E5F6A7B8-1C2D-4E3F-8A9B-0C1D2E3F4A20', 1, 0, 0, 0, 201);
 INSERT INTO ComprobantesDetalles (idComprobanteDetalle, idComprobante, cliente, tipoComprobante, moneda, tipoCambio, sucursal, metodoPago,
     formaPago, serie, folio) VALUES
   (200, 200, 'Distribuidora del Bajío SA de CV', 'Factura', 'MXN', 1, 'Matriz', '03 - Transferencia electrónica de fondos', 'PUE', 'F', '1010');

@@ -39,27 +39,31 @@ INSERT INTO SucursalIlimitadoCalrovan (idSucursalIlimitadoCalrovan, idSucursal, 
 
 -- Stamped invoice 300 (two concepts: IVA on both, a tax withheld on the first; paid in instalments, one payment 302
 -- of 30000.00 and one 303 that was cancelled), its cancelled twin 301, and pre-invoice 304 with the partial
--- construction service's property.
+-- construction service's property. 300's stamped XML is under 004_SitioPanel/data/sucursales/ (scripts/start.sh).
 INSERT INTO Clientes (idCliente, idEmpresa, idCiudad, codigo, nombre, rfc, codigoPostal, email, estatus, fechaRegistro) VALUES
   (300, 300, 200, 'C-300', 'Distribuidora Norte SA de CV', 'DNO010101AB1', '45010', 'compras@norte.test', 1, NOW());
 INSERT INTO Comprobantes (idComprobante, idTipoComprobante, idSucursal, idTipoFormasPago, idTipoMoneda, idCliente, idTipoMetodoPago,
-    prefactura, estatus, subtotal, descuento, totalDescuento, total, fechaEmision, folioFiscal, pagoCompleto, cancelado) VALUES
-  (300, 1, 300, 2, 100, 300, 3, 0, 1, 100000.00, 0, 0.00, 108000.00, '2024-06-01 10:00:00', 'A1B2C3D4-0000-4000-8000-000000000300', 0, 0),
-  (301, 1, 300, 2, 100, 300, 3, 0, 1, 100000.00, 0, 0.00, 108000.00, '2024-06-01 10:05:00', 'A1B2C3D4-0000-4000-8000-000000000301', 0, 1),
-  (302, 13, 300, 2, 100, 300, 3, 0, 1, 0.00, 0, 0.00, 0.00, '2024-06-10 10:00:00', 'A1B2C3D4-0000-4000-8000-000000000302', 0, 0),
-  (303, 13, 300, 2, 100, 300, 3, 0, 1, 0.00, 0, 0.00, 0.00, '2024-06-20 10:00:00', 'A1B2C3D4-0000-4000-8000-000000000303', 0, 1),
-  (304, 11, 300, 1, 100, 300, 3, 1, 1, 1000.00, 0, 0.00, 1160.00, '2024-06-01 11:00:00', NULL, 0, 0);
+    prefactura, estatus, subtotal, descuento, totalDescuento, total, fechaEmision, folioFiscal, pagoCompleto, cancelado, idCatUsoCFDI) VALUES
+  (300, 1, 300, 2, 100, 300, 3, 0, 1, 100000.00, 0, 0.00, 108000.00, '2024-06-01 10:00:00', 'A1B2C3D4-0000-4000-8000-000000000300', 0, 0, 201),
+  (301, 1, 300, 2, 100, 300, 3, 0, 1, 100000.00, 0, 0.00, 108000.00, '2024-06-01 10:05:00', 'A1B2C3D4-0000-4000-8000-000000000301', 0, 1, 201),
+  (302, 13, 300, 2, 100, 300, 3, 0, 1, 0.00, 0, 0.00, 0.00, '2024-06-10 10:00:00', 'A1B2C3D4-0000-4000-8000-000000000302', 0, 0, NULL),
+  (303, 13, 300, 2, 100, 300, 3, 0, 1, 0.00, 0, 0.00, 0.00, '2024-06-20 10:00:00', 'A1B2C3D4-0000-4000-8000-000000000303', 0, 1, NULL),
+  (304, 11, 300, 1, 100, 300, 3, 1, 1, 1000.00, 0, 0.00, 1160.00, '2024-06-01 11:00:00', NULL, 0, 0, NULL);
 INSERT INTO ComprobantesDetalles (idComprobanteDetalle, idComprobante, cliente, tipoComprobante, moneda, tipoCambio, serie, folio) VALUES
   (300, 300, 'Distribuidora Norte SA de CV', 'Factura', 'MXN', 1, 'V', '900'), (301, 301, 'Distribuidora Norte SA de CV', 'Factura', 'MXN', 1, 'V', '901');
 INSERT INTO ComprobantesConceptos (idComprobanteConcepto, idComprobante, cantidad, codigo, descripcion, unidad, precioUnitario, importe,
-    estatus, claveSAT, claveUnidad) VALUES
-  (300, 300, '2', 'ASE-01', 'Asesoria contable mensual', 'Servicio', 40000.00, 80000.00, 1, '84111506', 'E48'),
-  (301, 300, '1', 'CAR-02', 'Carpeta de archivo', 'Pieza', 20000.00, 20000.00, 1, '44122104', 'H87');
+    descuento, estatus, claveSAT, claveUnidad) VALUES
+  (300, 300, '2', 'ASE-01', 'Asesoria contable mensual', 'Servicio', 40000.00, 80000.00, 0.00, 1, '84111506', 'E48'),
+  (301, 300, '1', 'CAR-02', 'Carpeta de archivo', 'Pieza', 20000.00, 20000.00, 0.00, 1, '44122104', 'H87');
 INSERT INTO ComprobantesConceptosImpuestos (idComprobanteConceptoImpuesto, idComprobanteConcepto, idTipoNombreImpuesto, idCatTipoFactor,
     tasa, importe, base) VALUES
   (300, 300, 3, 1, '0.160000', 12800.00, 80000.00), (301, 300, 1, 1, '0.100000', 8000.00, 80000.00), (302, 301, 3, 1, '0.160000', 3200.00, 20000.00);
 INSERT INTO ComprobantesImpuestos (idComprobanteImpuesto, idComprobante, idTipoNombreImpuesto, tasa, total, factor) VALUES
   (300, 300, 3, '0.16', 16000.00, 'Tasa'), (301, 300, 1, '0.10', 8000.00, 'Tasa');
+INSERT INTO ComprobantesTimbrados (idComprobanteTimbrado, idComprobante, selloDigital, selloSAT, certificadoSAT, cadenaOriginal, fechaTimbrado,
+    cancelado, tipoTimbrado) VALUES
+  (300, 300, 'SelloEmisorV900', 'SelloSATV900', '00001000000505142236',
+   '||1.1|A1B2C3D4-0000-4000-8000-000000000300|2024-06-01T10:01:00|AAA010101AAA|SelloEmisorV900|00001000000505142236||', '2024-06-01 10:01:00', 0, 5);
 INSERT INTO ComprobantesPagos (idComprobantePago, idComprobante, montoPago, fecha, timbrado) VALUES
   (300, 302, 30000.00, '2024-06-10 10:00:00', 1), (301, 303, 10000.00, '2024-06-20 10:00:00', 1);
 INSERT INTO ComprobantesPagosRelacionados (idComprobantePagoRelacionado, idComprobantePago, idComprobante, folioFiscalOriginal, moneda,

@@ -69,7 +69,8 @@ namespace Tests.Service
         {
             var servicio = new EmisionV3();
             Url(servicio.GenerarPDF(Usuario, Contrasenia, Uuid));
-            File.WriteAllText(Carpeta + Uuid + ".xml", "<cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/3\" Version=\"3.3\" />");
+            // The stamped XML that scripts/start.sh puts where the host reads it ('/' for its '\').
+            File.Copy(Carpeta.Replace('\\', '/') + Uuid + ".xml", Carpeta + Uuid + ".xml", true);
             string para = "envio" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@cliente.test";
 
             Assert.True((bool)Json(servicio.EnviarCFDICorreo(Usuario, Contrasenia, Uuid, para, "", "Su factura F-1010", "Gracias por su compra"))["response"]);
