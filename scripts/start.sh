@@ -29,6 +29,13 @@ if [ ! -f "$CSD/200.key" ]; then
   openssl pkcs8 -topk8 -v2 des3 -in "$RUN/csd-200.pem" -outform DER -out "$CSD/200.key" -passout pass:12345678a
   rm -f "$RUN/csd-200.pem"
 fi
+for b in 300 301 302 303; do   # seed_z_emision.sql's branches seal with the same CSD
+  mkdir -p "$DATA/certificados/$b"
+  for ext in cer key; do cp "$CSD/200.$ext" "$DATA/certificados/$b/$b.$ext"; done
+done
+# The SW stand-in's LRFC list: the seeded RFCs that the SAT lists (EstatusCertificado).
+SW=${DRAVIDEX_SW_DIR:-/var/tmp/dravidex-stubs/sw/}
+mkdir -p "$SW" && cp "$ROOT/stubs/SW/lrfc.txt" "$SW/lrfc.txt"
 
 alive() { [ -f "$RUN/$1.pid" ] && kill -0 "$(cat "$RUN/$1.pid")" 2>/dev/null; }
 start() {  # name, log, command...

@@ -1,6 +1,6 @@
 -- Rows for Emision's variants, its stamp routes, EmisionEgreso and EmisionPago (tests/Service/EmisionVariantesTests.cs).
 -- It loads after seed_service.sql, whose catalogues and city 200 it uses. Ids 300-399. The companies carry the
--- test issuer's RFC of branch 200's CSD (scripts/start.sh), which the tests copy for branches 300-303.
+-- test issuer's RFC of branch 200's CSD, which scripts/start.sh also puts in place for branches 300-303.
 -- Passwords: users Demo1234, CSD keys 12345678a (encrypted as in seed_service.sql).
 USE dravidex;
 

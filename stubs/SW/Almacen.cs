@@ -10,7 +10,7 @@
 //                   the CFDI's Total attribute, e.g. "1160.00"; NoCertificado = the issuer's CSD number)
 //   cancelados.tsv  written on each cancel:  UUID  FechaCancelacion  RfcEmisor
 //   lrfc.txt        read by ValidateLrfc:    one RFC per line (the first word counts; '#' starts a comment).
-//                   Seeds and tests put the RFCs that the lookup must find there.
+//                   The seed's list is stubs/SW/lrfc.txt, which scripts/start.sh puts there.
 //   pac-key.xml     the stand-in PAC's RSA key (RSA.ToXmlString(true)), created on first use. SelloSAT
 //                   and the cancellation acuse's SelloSAT are RSA-SHA256 signatures made with it;
 //                   NoCertificadoSAT is derived from its modulus.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.IO;
 using System.Collections.Generic;
 using System.Linq;
 using WSEmisionV3;
@@ -67,12 +66,7 @@ namespace Tests.Service
         [Fact]
         public void EstatusCertificadoLooksTheRfcUpInTheSatListAtSw()
         {
-            // The SW stand-in's list (stubs/SW, /var/tmp/dravidex-stubs/sw/lrfc.txt) holds the RFCs it finds.
-            string lista = Path.Combine(Environment.GetEnvironmentVariable("DRAVIDEX_SW_DIR") ?? "/var/tmp/dravidex-stubs/sw/", "lrfc.txt");
-            Directory.CreateDirectory(Path.GetDirectoryName(lista));
-            if (!File.Exists(lista) || !File.ReadAllLines(lista).Contains("CVI010101AB1"))
-                File.AppendAllText(lista, "CVI010101AB1\n");
-
+            // The SW stand-in's list for the seed (stubs/SW/lrfc.txt, put in place by scripts/start.sh) holds the RFCs it finds.
             var servicio = new EmisionV3();
             Dictionary<string, object> r = Json(servicio.EstatusCertificado("CVI010101AB1", "svc_comercial", "Demo1234"));
             Assert.True((bool)r["response"]);

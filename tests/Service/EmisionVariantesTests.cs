@@ -18,17 +18,6 @@ namespace Tests.Service
     {
         const string Datos = "/var/tmp/dravidex-data/", Sello = "Error al sellar el CFDI", Factura = "A1B2C3D4-0000-4000-8000-000000000300";
 
-        static EmisionVariantesTests()
-        {
-            // Branches 300-303 seal with branch 200's test CSD (made by scripts/start.sh).
-            foreach (string sucursal in new[] { "300", "301", "302", "303" })
-            {
-                Directory.CreateDirectory(Datos + "certificados/" + sucursal);
-                foreach (string ext in new[] { ".cer", ".key" })
-                    File.Copy(Datos + "certificados/200/200" + ext, Datos + "certificados/" + sucursal + "/" + sucursal + ext, true);
-            }
-        }
-
         // An invoice's JSON (' for ") to Distribuidora Norte, with the given concepts, UsoCFDI and the rest.
         static string Cfdi(string resto, string conceptos = "{'ClaveProdServ':'84111506','Cantidad':'1','ClaveUnidad':'E48','Descripcion':'Servicio','ValorUnitario':'100.00','Importe':'100.00'}", string uso = "G03")
         {
