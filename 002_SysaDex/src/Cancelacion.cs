@@ -63,13 +63,12 @@ namespace SysaDex
             catch (System.Web.Services.Protocols.SoapException ex)
             {
 
-                // Expects a fault detail whose first child holds "codigo" and "error" nodes. A
-                // fault without that detail makes this handler throw, and the second catch does
-                // not catch that exception.
-                r.CodigoError = ex.Detail.FirstChild.SelectSingleNode("codigo").InnerText;
-                r.ErrorDetalle = ex.Detail.FirstChild.SelectSingleNode("error").InnerText + " | " + ex.Message;
+                // Reads the "codigo" and "error" nodes from the first child of the fault detail.
+                // A fault without that detail gives empty strings for the missing nodes.
+                r.CodigoError = leeDetalle(ex, "codigo");
+                r.ErrorDetalle = leeDetalle(ex, "error") + " | " + ex.Message;
                 r.IsCancelado = false;
-                msg += ex.Detail.FirstChild.SelectSingleNode("error").InnerText + " | " + ex.Message;
+                msg += leeDetalle(ex, "error") + " | " + ex.Message;
                 return r;
             }
             catch (Exception e)
@@ -126,10 +125,10 @@ namespace SysaDex
             catch (System.Web.Services.Protocols.SoapException ex)
             {
 
-                r.CodigoError = ex.Detail.FirstChild.SelectSingleNode("codigo").InnerText;
-                r.ErrorDetalle = ex.Detail.FirstChild.SelectSingleNode("error").InnerText + " | " + ex.Message;
+                r.CodigoError = leeDetalle(ex, "codigo");
+                r.ErrorDetalle = leeDetalle(ex, "error") + " | " + ex.Message;
                 r.IsCancelado = false;
-                msg += ex.Detail.FirstChild.SelectSingleNode("error").InnerText + " | " + ex.Message;
+                msg += leeDetalle(ex, "error") + " | " + ex.Message;
                 return r;
             }
             catch (Exception e)
@@ -175,10 +174,10 @@ namespace SysaDex
             }
             catch (System.Web.Services.Protocols.SoapException ex)
             {
-                r.CodigoError = ex.Detail.FirstChild.SelectSingleNode("codigo").InnerText;
-                r.ErrorDetalle = ex.Detail.FirstChild.SelectSingleNode("error").InnerText + " | " + ex.Message;
+                r.CodigoError = leeDetalle(ex, "codigo");
+                r.ErrorDetalle = leeDetalle(ex, "error") + " | " + ex.Message;
                 r.IsCancelado = false;
-                msg += ex.Detail.FirstChild.SelectSingleNode("error").InnerText + " | " + ex.Message;
+                msg += leeDetalle(ex, "error") + " | " + ex.Message;
                 return r;
             }
             catch (Exception e)
@@ -223,9 +222,9 @@ namespace SysaDex
             }
             catch (System.Web.Services.Protocols.SoapException ex)
             {
-                r.CodigoError = ex.Detail.FirstChild.SelectSingleNode("codigo").InnerText;
-                r.ErrorDetalle = ex.Detail.FirstChild.SelectSingleNode("error").InnerText + " | " + ex.Message;
-                msg += "\r\n" + ex.Detail.FirstChild.SelectSingleNode("error").InnerText + " | " + ex.Message;
+                r.CodigoError = leeDetalle(ex, "codigo");
+                r.ErrorDetalle = leeDetalle(ex, "error") + " | " + ex.Message;
+                msg += "\r\n" + leeDetalle(ex, "error") + " | " + ex.Message;
                 r.IsCancelado = false;
                 return r;
             }
@@ -330,6 +329,12 @@ namespace SysaDex
                 fecha = default(DateTime);
                 rfc = null;
             }
+        }
+
+        private static string leeDetalle(System.Web.Services.Protocols.SoapException ex, string nombre)
+        {
+            XmlNode nodo = (ex.Detail == null || ex.Detail.FirstChild == null) ? null : ex.Detail.FirstChild.SelectSingleNode(nombre);
+            return nodo == null ? "" : nodo.InnerText;
         }
 
         /// <summary>
