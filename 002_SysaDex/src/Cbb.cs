@@ -52,9 +52,9 @@ namespace SysaDex
                 imagenCBD.Save(memoryStream,
                                ImageFormat.Jpeg);
 
-                // GetBuffer returns the whole internal buffer, which can be longer than the image
-                // data; ToArray would return only the data bytes.
-                resultado = memoryStream.GetBuffer();
+                // GetBuffer would return the whole internal buffer, which can be longer than the image
+                // data; ToArray returns only the data bytes.
+                resultado = memoryStream.ToArray();
 
 
                 memoryStream.Close();
