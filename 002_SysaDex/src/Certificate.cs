@@ -148,11 +148,11 @@ namespace SysaDex
                 //empezando a leer el certificado
                 X509Certificate2 cert = new X509Certificate2(pRutaCert);
                 //obteniendo el objeto de extenciones
-                byte[] keyUsages = cert.Extensions["Uso de la clave"].RawData;
+                byte[] keyUsages = cert.Extensions["2.5.29.15"].RawData;
 
                 //obteniendo el algoritmo de la llave
                 string llave = cert.GetKeyAlgorithm();
-                // Looks up the key usage extension by its localized friendly name. If that name is
+                // Looks up the key usage extension by its OID. If the extension is
                 // not found, the indexer returns null and the catch returns true.
                 if (keyUsages.Length == 4)
                 {
@@ -421,7 +421,7 @@ namespace SysaDex
                     Directory.CreateDirectory(sTmpPath);
                 }
                 //estableciendo la ruta completa
-                sTmpPath = sTmpPath + pIdSerie.ToString() + ".pem";
+                sTmpPath = sTmpPath + @"\" + pIdSerie.ToString() + ".pem";
 
                 //nombrando el comando para hacer comando
                 string Comando = "pkcs8 -passin env:CSD_PASSIN -inform DER -in \"" + pRutaKey + "\" -out \"" + sTmpPath + "\"";
