@@ -280,27 +280,36 @@ namespace SysaDex
                     return null;
                 }
 
-                //le dice a opesn que cree el .pfx con la password correspondiente a la llave privada
-                Comando = "pkcs12 -export -out \"" + tempPath + filePfx + "\" -inkey \"" + tempPath + fileKey + "\" -in \"" + tempPath + fileCert + "\" -passout env:CSD_PASSOUT";
-                // Only the export password is passed; the key PEM is already unencrypted.
-                EjecutarOpenSsl(OpenSslPath, Comando, null, passPfx);
-
-                //validando que se haya generado el archivo pfx
-                if (!(System.IO.File.Exists(tempPath + filePfx)))
+                try
                 {
-                    msg = "No se pudo generar el archivo pfx.";
-                    return null;
+                    //le dice a opesn que cree el .pfx con la password correspondiente a la llave privada
+                    Comando = "pkcs12 -export -out \"" + tempPath + filePfx + "\" -inkey \"" + tempPath + fileKey + "\" -in \"" + tempPath + fileCert + "\" -passout env:CSD_PASSOUT";
+                    // Only the export password is passed; the key PEM is already unencrypted.
+                    EjecutarOpenSsl(OpenSslPath, Comando, null, passPfx);
+
+                    //validando que se haya generado el archivo pfx
+                    if (!(System.IO.File.Exists(tempPath + filePfx)))
+                    {
+                        msg = "No se pudo generar el archivo pfx.";
+                        return null;
+                    }
+
+                    //lee el archivo generado y lo convierte en bytes
+                    byte[] pfxBytes = System.IO.File.ReadAllBytes(tempPath + @"\" + filePfx);
+
+                    //eliminando torales
+                    System.IO.File.Delete(tempPath + fileCert);
+                    System.IO.File.Delete(tempPath + fileKey);
+                    System.IO.File.Delete(tempPath + filePfx);
+
+                    return pfxBytes;
                 }
-
-                //lee el archivo generado y lo convierte en bytes
-                byte[] pfxBytes = System.IO.File.ReadAllBytes(tempPath + @"\" + filePfx);
-
-                //eliminando torales
-                System.IO.File.Delete(tempPath + fileCert);
-                System.IO.File.Delete(tempPath + fileKey);
-                System.IO.File.Delete(tempPath + filePfx);
-
-                return pfxBytes;
+                finally
+                {
+                    if (System.IO.File.Exists(tempPath + fileCert)) { System.IO.File.Delete(tempPath + fileCert); }
+                    if (System.IO.File.Exists(tempPath + fileKey)) { System.IO.File.Delete(tempPath + fileKey); }
+                    if (System.IO.File.Exists(tempPath + filePfx)) { System.IO.File.Delete(tempPath + filePfx); }
+                }
 
             }
             catch (Exception error)
