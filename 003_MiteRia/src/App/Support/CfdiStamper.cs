@@ -495,16 +495,28 @@ namespace App.Support
             MiteRia.srvBraladorTimbrador.BRALADORClient client = new MiteRia.srvBraladorTimbrador.BRALADORClient();
             ReturnTimbre result = new ReturnTimbre();
 
-            // Only the endpoint address is set here. The binding stays whatever the generated
-            // client has by default.
+            // The binding switches to transport security only for matching addresses. Otherwise
+            // it stays whatever the generated client has by default.
             switch (tipoTimbrado)
             {
                 case Definiciones.TipoTimbrado.Productivo:
                     client.Endpoint.Address = new System.ServiceModel.EndpointAddress(StringTable.GetString(326));
+                    if (StringTable.GetString(326).StartsWith(StringTable.GetString(53175)))
+                    {
+                        BasicHttpBinding httpsproductivo = new System.ServiceModel.BasicHttpBinding();
+                        httpsproductivo.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                        client.Endpoint.Binding = httpsproductivo;
+                    }
 
                     break;
                 case Definiciones.TipoTimbrado.Pruebas:
                     client.Endpoint.Address = new System.ServiceModel.EndpointAddress(StringTable.GetString(419));
+                    if (StringTable.GetString(419).StartsWith(StringTable.GetString(53175)))
+                    {
+                        BasicHttpBinding httpspruebas = new System.ServiceModel.BasicHttpBinding();
+                        httpspruebas.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                        client.Endpoint.Binding = httpspruebas;
+                    }
 
                     break;
             }
