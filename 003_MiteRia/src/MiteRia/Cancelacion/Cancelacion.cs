@@ -100,9 +100,14 @@ namespace MiteRia.Cancelacion
                 respuesta = oBralador.cancelaCFDI(rfcBralador, password, rfcEmisor, File.ReadAllText(rutaCerPem), pwdCert, listaUUIDS);
                 resp = procesaAcuse(respuesta, ref msg);
                 retorno.AcuseBE = resp;
-                // Set as soon as the receipt parses; it does not inspect the per-invoice or
-                // top-level status codes, which may still report failure.
-                retorno.IsCancelado = true;
+                // Set from the receipt's top-level and per-invoice status codes; any known
+                // error code marks the request as not cancelled.
+                bool cancelado = !esCodigoError(resp.Status);
+                foreach (AcuseDetalle detalle in resp.AcuseDetalle)
+                {
+                    if (esCodigoError(detalle.Status)) { cancelado = false; }
+                }
+                retorno.IsCancelado = cancelado;
                 retorno.CodigoError = "";
                 retorno.ErrorDetalle = "";
 
@@ -215,6 +220,11 @@ namespace MiteRia.Cancelacion
             }
 
             return strDescripcion;
+        }
+
+        private static bool esCodigoError(string strCodigo)
+        {
+            return GetError(strCodigo) != GetError(null);
         }
 
         private Acuse procesaAcuse(String respuesta, ref string msg)
