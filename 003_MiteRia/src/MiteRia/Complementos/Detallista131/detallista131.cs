@@ -52,9 +52,9 @@ namespace MiteRia.Complementos.Detallista131 {
         private detallistaDocumentStatus documentStatusField;
         
         public detallista() {
-            this.typeField = "ORDERS";
+            this.typeField = "SimpleInvoiceType";
             this.contentVersionField = "1.3.1";
-            this.documentStructureVersionField = "CAMBIOSENERGETICOS";
+            this.documentStructureVersionField = "AMC8.1";
         }
         
         public detallistaRequestForPaymentIdentification requestForPaymentIdentification {
