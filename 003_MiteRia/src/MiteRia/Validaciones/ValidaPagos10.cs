@@ -140,7 +140,7 @@ namespace MiteRia.Validaciones
             {
                 valBd.GetExchangeRateLimits(moneda, ref maxTipoCambio, ref minTipoCambio);
             }
-            if (r.Attributes[StringTable.GetString(194945)] != null)
+            if (r.Attributes[StringTable.GetString(194945)] != null && !String.IsNullOrEmpty(r.Attributes[StringTable.GetString(194945)].Value))
             {
                 tipoCambio = r.Attributes[StringTable.GetString(194945)].Value;
                 tipoCambioP = Convert.ToDecimal(r.Attributes[StringTable.GetString(194945)].Value);
@@ -388,8 +388,9 @@ namespace MiteRia.Validaciones
             }
             else
             {
-                // With no paid-amount attribute, the whole converted payment base counts as paid,
-                // divided by the invoice's exchange rate when it has one. For example, 1850 / 18.5
+                // With no paid-amount attribute, the whole payment counts as paid: the converted
+                // base divided by the invoice's exchange rate when it has one, otherwise the
+                // payment amount itself. For example, 1850 / 18.5
                 // = 100. This quotient is not rounded, so the exact equality check below only
                 // passes when the division comes out even at the invoice's decimals.
                 decimal pagado;
@@ -399,7 +400,7 @@ namespace MiteRia.Validaciones
                 }
                 else
                 {
-                    pagado = montoBase;
+                    pagado = montoPago;
                 }
                 saldoCalculado -= pagado;
             }
@@ -453,7 +454,7 @@ namespace MiteRia.Validaciones
             }
             // A paid amount is mandatory when there are several invoices, or when the only invoice
             // carries its own exchange rate. A single invoice without a rate may omit it and
-            // absorbs the whole base.
+            // absorbs the whole payment amount.
             if (numDocumentos > 1 || (numDocumentos == 1 && docto.Attributes[StringTable.GetString(195010)] != null))
             {
                 if (docto.Attributes[StringTable.GetString(195035)] == null)
