@@ -688,8 +688,7 @@ namespace SitioPanel.controles.comprobantes
                 }
 
                 // Each remark line needs 15 units of the extras box, so the shrink is capped at 45
-                // minus 15 per remark; three remarks allow none. Four or more remarks leave the
-                // cap unapplied, so the box still shrinks by the full amount.
+                // minus 15 per remark; three or more remarks allow none.
                 if (existenciaComentarios == 0)
                 {
                     nuevaPosicionY = nuevaPosicionY > 45 ? 45 : nuevaPosicionY;
@@ -703,7 +702,7 @@ namespace SitioPanel.controles.comprobantes
                 {
                     nuevaPosicionY = nuevaPosicionY > 15 ? 15 : nuevaPosicionY;
                 }
-                else if (existenciaComentarios == 3)
+                else if (existenciaComentarios >= 3)
                 {
                     nuevaPosicionY = 0;
                 }
