@@ -163,7 +163,7 @@ namespace SitioPanel.controles.comprobantes
             Data_load(idComprobante, idEmpresa, cfdi, demo);
 
             // statements to change default file name
-            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString();
+            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-');
             // The watermark is attached in BeforePrint, not set here. It is applied to the report
             // instance that raises the event, when the document is generated.
             if (cancelado)
