@@ -32,7 +32,7 @@ namespace Tests.Designs
   <cfdi:Receptor Rfc=""DBA040506KL7"" Nombre=""Distribuidora del Bajío SA de CV"" UsoCFDI=""G03""/>
   <cfdi:Conceptos>
     <cfdi:Concepto ClaveProdServ=""43211503"" NoIdentificacion=""LAP-01"" Cantidad=""2"" ClaveUnidad=""H87"" Unidad=""Pieza"" Descripcion=""Computadora portátil"" ValorUnitario=""500.00"" Importe=""1000.00"" Descuento=""50.00"">
-      <cfdi:Impuestos><cfdi:Traslados><cfdi:Traslado Base=""950.00"" Impuesto=""002"" TipoFactor=""Tasa"" TasaOCuota=""0.160000"" Importe=""152.00""/></cfdi:Traslados></cfdi:Impuestos>
+      <cfdi:Impuestos><cfdi:Traslados><cfdi:Traslado Base=""950.00"" Impuesto=""002"" TipoFactor=""Tasa"" TasaOCuota=""0.160000"" Importe=""152.00""/><cfdi:Traslado Base=""950.00"" Impuesto=""003"" TipoFactor=""Exento""/></cfdi:Traslados></cfdi:Impuestos>
     </cfdi:Concepto>
   </cfdi:Conceptos>
   <cfdi:Impuestos TotalImpuestosTrasladados=""152.00"">
@@ -57,7 +57,8 @@ namespace Tests.Designs
             new object[] { "Pago", new[] { "P - 2001", "C3D2E4F5-7081-4C7D-9EAF-2A3B4C5D6E11", "F - 1004", "580.00", "QUINIENTOS OCHENTA PESOS 00/100 MXN" } },
             new object[] { "Nomina", new[] { "N - 3001", "D4E3F5A6-8192-4D8E-AFB0-3B4C5D6E7F22", "María Fernanda López Ruiz", "6,670.00", "SEIS MIL SEISCIENTOS SETENTA PESOS 00/100 MXN" } },
             new object[] { "TicketNotaVenta", new[] { "NV - 77", "Distribuidora del Bajío SA de CV", "348.00", "TRESCIENTOS CUARENTA Y OCHO MXN 00/100 PESOS" } },
-            new object[] { "General", new[] { "G 501", "F6A5B7C8-A3B4-4FAB-81D2-5D6E7F8A9B44", "1,102.00", "MIL CIENTO DOS PESOS 00/100 MXN", "||3.3|G|501|" } },
+            // Its concept's unit shows code and name, and an exempt transfer (no rate, no amount) does not stop the report.
+            new object[] { "General", new[] { "G 501", "F6A5B7C8-A3B4-4FAB-81D2-5D6E7F8A9B44", "H87 Pieza", "1,102.00", "MIL CIENTO DOS PESOS 00/100 MXN", "||3.3|G|501|" } },
         };
 
         static XtraReport Diseno(string nombre)

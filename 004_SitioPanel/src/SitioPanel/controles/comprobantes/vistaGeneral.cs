@@ -73,11 +73,10 @@ namespace SitioPanel.controles.comprobantes
 
                     txtFechaEmision.Text = comprobante.Attribute("Fecha") != null ? comprobante.Attribute("Fecha").Value : string.Empty;
                     txtForma.Text = comprobante.Attribute("MetodoPago") != null ? comprobante.Attribute("MetodoPago").Value : string.Empty;
-                    // Unlike the neighbouring attributes, FormaPago and later Moneda are read with
-                    // no null check. If either is absent, the exception falls to the catch below
-                    // and the method returns false, possibly after some controls are already
-                    // filled.
-                    txtFormaPago.Text = comprobante.Attribute("FormaPago").Value.ToUpper();
+                    // Unlike the neighbouring attributes, Moneda, read later, has no null check.
+                    // If it is absent, the exception falls to the catch below and the method
+                    // returns false, possibly after some controls are already filled.
+                    txtFormaPago.Text = comprobante.Attribute("FormaPago") != null ? comprobante.Attribute("FormaPago").Value.ToUpper() : string.Empty;
 
                     //Datos generales
                     txtExpedidaEn.Text = comprobante.Attribute("LugarExpedicion") != null ? comprobante.Attribute("LugarExpedicion").Value : "Matriz";
@@ -153,7 +152,7 @@ namespace SitioPanel.controles.comprobantes
                         conceptoCFDI.cantidad = concepto.Attribute("Cantidad") != null ? concepto.Attribute("Cantidad").Value.ToDecimal().ToString() : "0";
                         conceptoCFDI.codigo = concepto.Attribute("NoIdentificacion") != null ? concepto.Attribute("NoIdentificacion").Value : string.Empty;
                         conceptoCFDI.descripcion = concepto.Attribute("Descripcion") != null ? concepto.Attribute("Descripcion").Value : string.Empty;
-                        conceptoCFDI.unidad = concepto.Attribute("ClaveUnidad") != null ? concepto.Attribute("ClaveUnidad").Value : string.Empty + " " + concepto.Attribute("Unidad") != null ? concepto.Attribute("Unidad").Value : string.Empty;
+                        conceptoCFDI.unidad = (concepto.Attribute("ClaveUnidad") != null ? concepto.Attribute("ClaveUnidad").Value : string.Empty) + " " + (concepto.Attribute("Unidad") != null ? concepto.Attribute("Unidad").Value : string.Empty);
                         conceptoCFDI.precioUnitario = concepto.Attribute("ValorUnitario") != null ? concepto.Attribute("ValorUnitario").Value.ToDecimal() : 0;
                         conceptoCFDI.importe = concepto.Attribute("Importe") != null ? concepto.Attribute("Importe").Value.ToDecimal() : 0;
                         conceptoCFDI.descuento = concepto.Attribute("Descuento") != null ? concepto.Attribute("Descuento").Value.ToDecimal() : 0;
@@ -203,8 +202,9 @@ namespace SitioPanel.controles.comprobantes
                                     // element but no Traslado or Retencion children adds no row at
                                     // all.
                                     var listadoNuevo = (listadoConceptosGeneral)conceptoCFDI.Clone();
-                                    // Impuesto, TipoFactor, TasaOCuota and Importe are read
-                                    // without null checks on concept taxes. A code other than 001,
+                                    // Impuesto and TipoFactor are read without null checks on
+                                    // concept taxes; an exempt transfer, with no TasaOCuota or
+                                    // Importe, gets an empty rate and a zero amount. A code other than 001,
                                     // 002 or 003 leaves the impuesto column unset but still adds
                                     // the row.
                                     var impuestoTraslado = traslado.Attribute("Impuesto").Value;
@@ -224,8 +224,8 @@ namespace SitioPanel.controles.comprobantes
                                     // TasaOCuota is a fraction, scaled to a percentage here.
                                     // Decimal multiplication keeps the scale, so "0.160000"
                                     // becomes "16.000000%", not "16%".
-                                    listadoNuevo.tasa = (traslado.Attribute("TasaOCuota").Value.ToDecimal() * 100) + "%";
-                                    listadoNuevo.importeImpuesto = traslado.Attribute("Importe").Value.ToDecimal();
+                                    listadoNuevo.tasa = traslado.Attribute("TasaOCuota") != null ? (traslado.Attribute("TasaOCuota").Value.ToDecimal() * 100) + "%" : string.Empty;
+                                    listadoNuevo.importeImpuesto = traslado.Attribute("Importe") != null ? traslado.Attribute("Importe").Value.ToDecimal() : 0;
                                     lista.Add(listadoNuevo);
                                 }
                             }
@@ -389,7 +389,7 @@ namespace SitioPanel.controles.comprobantes
                     AsignarValor(totalVenta, "Total");
                     // The QR stream is decoded into an image and then copied into a new bitmap, so
                     // the decoded image can be disposed when the using block ends.
-                    using (var generatedImage = Image.FromStream(GenerarQR(emisorRFC, receptorRFC, totalVenta, sCorreo)))
+                    using (var generatedImage = Image.FromStream(GenerarQR(emisorRFC, receptorRFC, totalVenta, txtFolioFiscal.Text)))
                     {
                         if (generatedImage != null)
                         {
