@@ -165,8 +165,8 @@ namespace SitioPanel.controles.comprobantes
         {
             InitializeComponent();
             // The preview's default export name carries the receipt id and the current date, e.g.
-            // Comprobante_125_ followed by the short date in the server's culture.
-            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString();
+            // Comprobante_125_ followed by the date as year-month-day.
+            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
             // The group total is computed by these three handlers instead of a built-in summary,
             // because each row contributes two columns, taxed plus exempt.
             this.txtTotalGrupo.SummaryRowChanged += new EventHandler(txtTotalGrupo_SummaryRowChanged);
