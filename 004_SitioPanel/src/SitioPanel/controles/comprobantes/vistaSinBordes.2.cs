@@ -669,7 +669,7 @@ namespace SitioPanel.controles.comprobantes
                 // The extras box sits beside the totals, so the cut is capped by how many extra
                 // rows are filled: 0 rows → up to 45, 1 → 30, 2 → 15, 3 → 0. For example, a total
                 // in slot 2 (45) with one extra row shrinks both boxes by 30. With four or more
-                // extra rows no cap applies and the cut stays as computed.
+                // extra rows the cut is also 0.
                 if (extraNumber == 0)
                 {
                     porSubirContenedor = porSubirContenedor > 45.0f ? 45.0f : porSubirContenedor;
@@ -682,7 +682,7 @@ namespace SitioPanel.controles.comprobantes
                 {
                     porSubirContenedor = porSubirContenedor > 15.0f ? 15.0f : porSubirContenedor;
                 }
-                else if (extraNumber == 3)
+                else if (extraNumber >= 3)
                 {
                     porSubirContenedor = 0.0f;
                 }
