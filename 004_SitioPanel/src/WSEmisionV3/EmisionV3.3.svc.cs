@@ -34,7 +34,7 @@ namespace WSEmisionV3 {
 
 					DraviDexEntities entities = new DraviDexEntities();
 
-					string pathJsonFile = Path.Combine(entities.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, "emision", "EmisionJSON" + new Random().Next(100000, 999999) + ".txt");
+					string pathJsonFile = Path.Combine(entities.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, "emision", "EmisionJSON" + Guid.NewGuid().ToString("N") + ".txt");
 					File.WriteAllText(pathJsonFile, comprobanteCFDi);
 
 					if (!string.IsNullOrEmpty(usuario) && !string.IsNullOrEmpty(contrasenia)) {
