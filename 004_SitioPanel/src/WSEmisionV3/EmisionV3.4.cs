@@ -228,8 +228,17 @@ namespace WSEmisionV3
 
         private static void TimbrarSW(bool produccion,string rutaXMLTemp, ref ReturnTimbre rtnTimbre, ref string mensaje)
         {
-            string usuarioSW = produccion ? "usuario@timbrado.example" : "demo";
-            string passwordSW = produccion ? "<SW_PASSWORD>" : "123456789";
+            string usuarioSW = "demo";
+            string passwordSW = "123456789";
+            if (produccion)
+            {
+                using (var contextSW = new DraviDexEntities())
+                {
+                    var configsSW = contextSW.Configuracion.Where(l => l.categoria == "SW").ToList();
+                    usuarioSW = configsSW.FirstOrDefault(l => l.nombre == "SWUser").valor;
+                    passwordSW = configsSW.FirstOrDefault(l => l.nombre == "SWPass").valor;
+                }
+            }
             string urlSW = System.Configuration.ConfigurationManager.AppSettings[produccion ? "SWUrlProduccion" : "SWUrlPruebas"];
 
 
