@@ -79,6 +79,11 @@ namespace Tests.Service
             Assert.Contains("filename=" + Uuid + ".pdf", correo);
             Assert.Contains("filename=" + Uuid + ".xml", correo);
 
+            // With no comment the mail goes all the same.
+            string sinComentario = "sin" + para;
+            servicio.EnviarCFDICorreo(Usuario, Contrasenia, Uuid, sinComentario, "", "Su factura F-1010", null);
+            Assert.Contains(Directory.GetFiles("/var/tmp/dravidex-mail/", "*.eml").Select(File.ReadAllText), m => m.Contains("To: " + sinComentario));
+
             // The customised mail attaches the PDF it is given, saved beside the document's own.
             string pdf = Convert.ToBase64String(Encoding.ASCII.GetBytes("%PDF-1.4 propio"));
             Assert.True((bool)Json(servicio.EnviarCFDICorreoPersonalizado(Usuario, Contrasenia, Uuid, para, "", "Su factura", "", pdf))["response"]);

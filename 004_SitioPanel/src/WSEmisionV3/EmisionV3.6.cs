@@ -84,7 +84,7 @@ namespace WSEmisionV3
                 diccionario.Add("##rutaTop##", RUTA_IMG_MAIL_TOP);
                 diccionario.Add("##rutaBottom##", RUTA_IMG_MAIL_BOTTOM);
                 diccionario.Add("##comentarioVisibilidad##", (!string.IsNullOrEmpty(comentario) ? "block" : "none"));
-                diccionario.Add("##comentario##", comentario.Replace("\r\n", "<br />"));
+                diccionario.Add("##comentario##", (comentario ?? string.Empty).Replace("\r\n", "<br />"));
 
                 Empresas empresa = comprobante.Sucursales.Empresas;
 
@@ -162,7 +162,7 @@ namespace WSEmisionV3
                 diccionario.Add("##rutaTop##", RUTA_IMG_MAIL_TOP);
                 diccionario.Add("##rutaBottom##", RUTA_IMG_MAIL_BOTTOM);
                 diccionario.Add("##comentarioVisibilidad##", (!string.IsNullOrEmpty(comentario) ? "block" : "none"));
-                diccionario.Add("##comentario##", comentario.Replace("\r\n", "<br />"));
+                diccionario.Add("##comentario##", (comentario ?? string.Empty).Replace("\r\n", "<br />"));
 
                 Empresas empresa = comprobante.Sucursales.Empresas;
 
