@@ -102,6 +102,12 @@ namespace WSEmisionV3
                 procesoPFX.Start();
                 procesoPFX.WaitForExit();
 
+                //Eliminar archivos temporales PEM
+                if (File.Exists(certificadoPFX))
+                    File.Delete(certificadoPFX);
+                if (File.Exists(llavePFX))
+                    File.Delete(llavePFX);
+
                 return pfx;
             }
             catch (Exception ex)
@@ -272,6 +278,14 @@ namespace WSEmisionV3
                 // drops fractions of a second.
                 Firmar(ref firmaCompleta, ref doc, pfx, pkPass, comprobante.folioFiscal, comprobante.Sucursales.Empresas.rfc, Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")));
 
+                //Eliminar archivos temporales PFX
+                if (File.Exists(cerPEM))
+                    File.Delete(cerPEM);
+                if (File.Exists(keyPEM))
+                    File.Delete(keyPEM);
+                if (File.Exists(pfx))
+                    File.Delete(pfx);
+
                 if (string.IsNullOrEmpty(firmaCompleta))
                 {
                     // Reached only when Firmar and FirmarXML appended no error text. The XML
@@ -300,12 +314,11 @@ namespace WSEmisionV3
             try
             {
                 // MachineKeySet stores the key in the machine key store, so it loads under a
-                // service account with no user profile. PersistKeySet keeps the key container
-                // after the certificate object is released.
+                // service account with no user profile. The key container is removed when the
+                // certificate object is reset.
                 var publisherCert = new System.Security.Cryptography.X509Certificates.X509Certificate2(certPFx, password,
                 System.Security.Cryptography.X509Certificates.X509KeyStorageFlags.MachineKeySet |
-                System.Security.Cryptography.X509Certificates.X509KeyStorageFlags.Exportable |
-                System.Security.Cryptography.X509Certificates.X509KeyStorageFlags.PersistKeySet);
+                System.Security.Cryptography.X509Certificates.X509KeyStorageFlags.Exportable);
 
 
                 XmlDocument xmlDocument = new XmlDocument();
@@ -316,6 +329,7 @@ namespace WSEmisionV3
                 xmlDocument.LoadXml(leer);
 
                 FirmarXML(ref firmaCompleta, xmlDocument, publisherCert);
+                publisherCert.Reset();
 
                 retXmlDocument = xmlDocument;
             }
