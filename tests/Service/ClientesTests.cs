@@ -69,6 +69,7 @@ namespace Tests.Service
             Assert.Equal(20, Respuesta(servicio.agregarClientes(Empresa(NuevoRfc(), "Sin padre"), "NOEXISTE0101")).CodigoResp);
             Assert.Equal(13, Respuesta(servicio.agregarClientes(Empresa("CVI010101AB1", "Repetida"), "")).CodigoResp);
             Assert.Equal(10, Respuesta(servicio.agregarClientes(Empresa(NuevoRfc(), "Otro régimen", 999), "")).CodigoResp);
+            Assert.Equal("Complete los campos requeridos", Respuesta(servicio.agregarClientes("{\"rfc\":\"" + NuevoRfc() + "\",\"nombre\":\"Sin correos\"}", "")).MensajeResp);
         }
 
         [Fact]
@@ -81,7 +82,7 @@ namespace Tests.Service
             using (var db = new DraviDexEntities())
                 clave = Cryptography.Desencriptar(db.Usuarios.Single(u => u.usuario == rfc).contrasenia, false);
 
-            // A text field left out would be written as null: the unchanged ones go as "".
+            // The unchanged text fields go as "", or are left out.
             string cambios = new JavaScriptSerializer().Serialize(new
             {
                 rfc, nombre = "Después", calle = "Av. Uno", regimenFiscal = "", numeroExt = "", numeroInt = "", colonia = "",
@@ -96,6 +97,12 @@ namespace Tests.Service
                 Assert.Equal("Después", empresa.nombre);
                 Assert.Equal("Av. Uno", empresa.calle);
                 Assert.Equal("45010", empresa.codigoPostal);
+            }
+            Assert.Equal(100, Respuesta(servicio.modificarClientes(rfc, clave, "{\"rfc\":\"" + rfc + "\",\"telefono\":\"3311111111\"}")).CodigoResp);
+            using (var db = new DraviDexEntities())
+            {
+                Empresas empresa = db.Empresas.Single(e => e.rfc == rfc);
+                Assert.Equal(new[] { "Después", "45010", "3311111111" }, new[] { empresa.nombre, empresa.codigoPostal, empresa.telefono });
             }
         }
     }

@@ -29,7 +29,7 @@ namespace WSEmisionV3
 
             if ((dueno != null && (rfcEmpresaPadre != "")) || rfcEmpresaPadre == "")
             {
-                if (empresa.emailContacto.Equals("") || empresa.emailFacturacion.Equals("") || empresa.nombre.Equals("") || empresa.codigoPostal.Equals("") || empresa.idTipoRegimenFiscal.Equals("") || (empresa.idCiudad.Equals("") && empresa.idCiudad.Equals("000")))
+                if (string.IsNullOrEmpty(empresa.emailContacto) || string.IsNullOrEmpty(empresa.emailFacturacion) || string.IsNullOrEmpty(empresa.nombre) || string.IsNullOrEmpty(empresa.codigoPostal) || empresa.idTipoRegimenFiscal == null || empresa.idTipoRegimenFiscal.Equals("") || (empresa.idCiudad == null || empresa.idCiudad.Equals("") || empresa.idCiudad.Equals("000")))
                 {
 
                     respuestaComprobante.MensajeResp = "Complete los campos requeridos";
@@ -465,17 +465,17 @@ namespace WSEmisionV3
                             {
                                 if (dueno != null)
                                 {
-                                    if (empresa.nombre != "")
+                                    if (!string.IsNullOrEmpty(empresa.nombre))
                                     {
                                         dueno.nombre = empresa.nombre;
                                     }
 
-                                    if (empresa.regimenFiscal != "")
+                                    if (!string.IsNullOrEmpty(empresa.regimenFiscal))
                                     {
                                         dueno.regimenFiscal = empresa.regimenFiscal;
                                     }
 
-                                    if (empresa.regimenFiscal != "")
+                                    if (!string.IsNullOrEmpty(empresa.regimenFiscal))
                                     {
                                         dueno.regimenFiscal = empresa.regimenFiscal;
                                     }
@@ -485,47 +485,47 @@ namespace WSEmisionV3
                                         dueno.idTipoRegimenFiscal = empresa.idTipoRegimenFiscal;
                                     }
 
-                                    if (empresa.calle != "")
+                                    if (!string.IsNullOrEmpty(empresa.calle))
                                     {
                                         dueno.calle = empresa.calle;
                                     }
 
-                                    if (empresa.numeroExt != "")
+                                    if (!string.IsNullOrEmpty(empresa.numeroExt))
                                     {
                                         dueno.numeroExt = empresa.numeroExt;
                                     }
 
-                                    if (empresa.numeroInt != "")
+                                    if (!string.IsNullOrEmpty(empresa.numeroInt))
                                     {
                                         dueno.numeroInt = empresa.numeroInt;
                                     }
 
-                                    if (empresa.colonia != "")
+                                    if (!string.IsNullOrEmpty(empresa.colonia))
                                     {
                                         dueno.colonia = empresa.colonia;
                                     }
 
-                                    if (empresa.localidad != "")
+                                    if (!string.IsNullOrEmpty(empresa.localidad))
                                     {
                                         dueno.localidad = empresa.localidad;
                                     }
 
-                                    if (empresa.codigoPostal != "")
+                                    if (!string.IsNullOrEmpty(empresa.codigoPostal))
                                     {
                                         dueno.codigoPostal = empresa.codigoPostal;
                                     }
 
-                                    if (empresa.telefono != "")
+                                    if (!string.IsNullOrEmpty(empresa.telefono))
                                     {
                                         dueno.telefono = empresa.telefono;
                                     }
 
-                                    if (empresa.emailContacto != "")
+                                    if (!string.IsNullOrEmpty(empresa.emailContacto))
                                     {
                                         dueno.emailContacto = empresa.emailContacto;
                                     }
 
-                                    if (empresa.emailFacturacion != "")
+                                    if (!string.IsNullOrEmpty(empresa.emailFacturacion))
                                     {
                                         dueno.emailFacturacion = empresa.emailFacturacion;
                                     }
