@@ -305,7 +305,8 @@ namespace WSEmisionV3
 
                         context.SaveChanges();
                         respuesta = true;
-                        mensaje = "CFDI cancelado correctamente" + "<br/><br/>Fecha de cancelacion:" + DateTime.Now + "<br/><br/>Sello de cancelación:" + resultCancelacionSifei.AcuseBE.Sello;
+                        if (comprobante.cancelado == true)
+                            mensaje = "CFDI cancelado correctamente" + "<br/><br/>Fecha de cancelacion:" + DateTime.Now + "<br/><br/>Sello de cancelación:" + resultCancelacionSifei.AcuseBE.Sello;
                         if (enviarCorreo == true)
                             EnviarCorreo(ref context, comprobante.Clientes.email, comprobante.Sucursales.Empresas.emailContacto, comprobante.idComprobante);
 
