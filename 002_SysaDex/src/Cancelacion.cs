@@ -331,7 +331,7 @@ namespace SysaDex
             }
         }
 
-        private static string leeDetalle(System.Web.Services.Protocols.SoapException ex, string nombre)
+        internal static string leeDetalle(System.Web.Services.Protocols.SoapException ex, string nombre)
         {
             XmlNode nodo = (ex.Detail == null || ex.Detail.FirstChild == null) ? null : ex.Detail.FirstChild.SelectSingleNode(nombre);
             return nodo == null ? "" : nodo.InnerText;

@@ -116,11 +116,10 @@ namespace SysaDex
 
             catch (System.Web.Services.Protocols.SoapException e)
             {
-                // Assumes the SOAP fault detail has a child with codigo and error nodes; without
-                // them this throws out of the catch block, and the general catch below does not
-                // handle it.
-                retComprobante.CodigoError = e.Detail.FirstChild.SelectSingleNode("codigo").InnerText;
-                retComprobante.ErrorDetalle = e.Detail.FirstChild.SelectSingleNode("error").InnerText + " | " + e.Message;
+                // Reads the codigo and error nodes of the SOAP fault detail's first child; a fault
+                // without them gives empty strings.
+                retComprobante.CodigoError = Cancelacion.leeDetalle(e, "codigo");
+                retComprobante.ErrorDetalle = Cancelacion.leeDetalle(e, "error") + " | " + e.Message;
                 retComprobante.IsTimbrado = false;
                 String resMsg = "";
                 // 307 is the service's code for an invoice that already carries a stamp; only this
