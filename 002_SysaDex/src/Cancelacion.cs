@@ -44,13 +44,13 @@ namespace SysaDex
                 if (System.IO.File.Exists(rutaPfx))
                 {
                     // The certificate is read as bytes and sent together with its password.
-                    // IsCancelado is set to true whenever the service answers and the
-                    // acknowledgement parses, even if individual UUIDs were rejected; check
-                    // AcuseBE for per-invoice status.
+                    // IsCancelado is false when the acknowledgement carries a 300-range status,
+                    // for the request or for an invoice; other per-invoice statuses are left in
+                    // AcuseBE.
                     acuse = servicio.cancelaCFDI(rfc, password, rfc, File.FileToBytes(rutaPfx), passwordPfx, listaUUIDS);
                     Acuse = trataAcuse(acuse, ref msg);
                     r.AcuseBE = Acuse;
-                    r.IsCancelado = true;
+                    r.IsCancelado = !esRechazo(Acuse);
                     r.CodigoError = "";
                     r.ErrorDetalle = "";
                 }
@@ -112,7 +112,7 @@ namespace SysaDex
                     acuse = servicio.cancelaCFDI(rfcBralador, password, rfccli, File.FileToBytes(rutaPfx), passwordPfx, listaUUIDS);
                     Acuse = trataAcuse(acuse, ref msg);
                     r.AcuseBE = Acuse;
-                    r.IsCancelado = true;
+                    r.IsCancelado = !esRechazo(Acuse);
                     r.CodigoError = "";
                     r.ErrorDetalle = "";
                 }
@@ -167,7 +167,7 @@ namespace SysaDex
                 acuse = servicio.cancelaCFDI(rfcBralador, password, rfccli, pfx, passwordPfx, listaUUIDS);
                 Acuse = trataAcuse(acuse, ref msg);
                 r.AcuseBE = Acuse;
-                r.IsCancelado = true;
+                r.IsCancelado = !esRechazo(Acuse);
                 r.CodigoError = "";
                 r.ErrorDetalle = "";
                 return r;
@@ -215,7 +215,7 @@ namespace SysaDex
                 acuse = servicio.cancelaCFDI(rfc, password, rfc, pfx, passwordPfx, listaUUIDS);
                 Acuse = trataAcuse(acuse, ref msg);
                 r.AcuseBE = Acuse;
-                r.IsCancelado = true;
+                r.IsCancelado = !esRechazo(Acuse);
                 r.CodigoError = "";
                 r.ErrorDetalle = "";
                 return r;
@@ -329,6 +329,11 @@ namespace SysaDex
                 fecha = default(DateTime);
                 rfc = null;
             }
+        }
+
+        private static bool esRechazo(Acuse acuse)
+        {
+            return acuse.Status.StartsWith("3") || acuse.AcuseDetalle.Exists(d => d.Status.StartsWith("3"));
         }
 
         internal static string leeDetalle(System.Web.Services.Protocols.SoapException ex, string nombre)

@@ -57,6 +57,11 @@ namespace Tests.SysaDex
 
             r = new Cancelacion(Csd.Pac).cancela(ref msg, new[] { t.Timbre.UUID }, "usuario", "clave", Csd.Rfc, System.IO.File.ReadAllBytes(Csd.Pfx), Csd.Password);
             Assert.Equal("202", r.AcuseBE.AcuseDetalle[0].Status);
+
+            // A refused request is no cancellation: here the PAC's 303, the certificate is not the issuer's.
+            r = new Cancelacion(Csd.Pac).cancela(ref msg, new[] { t.Timbre.UUID }, "usuario", "clave", "XAXX010101000", Csd.Pfx, Csd.Password);
+            Assert.Equal("303", r.AcuseBE.Status);
+            Assert.False(r.IsCancelado);
         }
 
         [Theory]
