@@ -584,7 +584,7 @@ namespace SitioPanel.controles.comprobantes
                 {
                     ajuste = ajuste > 15 ? 15 : ajuste;
                 }
-                else if (count == 3)
+                else if (count >= 3)
                 {
                     ajuste = 0;
                 }

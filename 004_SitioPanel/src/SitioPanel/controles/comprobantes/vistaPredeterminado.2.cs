@@ -622,7 +622,7 @@ namespace SitioPanel.controles.comprobantes
                 }
                 // Each extra row written through AsignarValor uses the space that subir would
                 // remove, so the shrink is capped: 0 rows allows 45, 1 allows 30, 2 allows 15, 3
-                // allows none. Four or more leave subir as is.
+                // or more allow none.
                 if (destinos == 0)
                 {
                     subir = subir > 45 ? 45 : subir;
@@ -638,7 +638,7 @@ namespace SitioPanel.controles.comprobantes
                     subir = subir > 15 ? 15 : subir;
                 }
                 else
-                if (destinos == 3)
+                if (destinos >= 3)
                 {
                     subir = 0;
                 }

@@ -640,8 +640,8 @@ namespace SitioPanel.controles.comprobantes
                     this.txtTotal.Text = string.Format("{0:C}", comprobante.total);
                 }
                 // Each extra row in use lowers how much height can be taken. For example, the
-                // total in slot 1 (45) with two extras gives 15. With three extras nothing is
-                // taken. With four or more, the value from the slots is kept.
+                // total in slot 1 (45) with two extras gives 15. With three or more extras nothing
+                // is taken.
                 if (countExtras == 0)
                 {
                     extraer = extraer > 45 ? 45 : extraer;
@@ -654,7 +654,7 @@ namespace SitioPanel.controles.comprobantes
                 {
                     extraer = extraer > 15 ? 15 : extraer;
                 }
-                else if (countExtras == 3)
+                else if (countExtras >= 3)
                 {
                     extraer = 0;
                 }

@@ -653,9 +653,8 @@ namespace SitioPanel.controles.comprobantes
                 }
 
                 // The extras box must stay tall enough for its lines, so each extra line allows
-                // less shrink. With one extra, a shrink of 45 is capped to 30, and with three
-                // extras nothing shrinks. With four or more extras, the value from the totals step
-                // is left as it is.
+                // less shrink. With one extra, a shrink of 45 is capped to 30, and with three or
+                // more extras nothing shrinks.
                 if (contadorExtras == 0)
                 {
                     movimiento = movimiento > 45 ? 45 : movimiento;
@@ -668,7 +667,7 @@ namespace SitioPanel.controles.comprobantes
                 {
                     movimiento = movimiento > 15 ? 15 : movimiento;
                 }
-                else if (contadorExtras == 3)
+                else if (contadorExtras >= 3)
                 {
                     movimiento = 0;
                 }

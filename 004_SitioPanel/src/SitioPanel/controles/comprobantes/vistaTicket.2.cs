@@ -476,7 +476,7 @@ namespace SitioPanel.controles.comprobantes
                 {
                     movimientoCampos = movimientoCampos > 15 ? 15 : movimientoCampos;
                 }
-                else if (numeroCamposExtra == 3)
+                else if (numeroCamposExtra >= 3)
                 {
                     movimientoCampos = 0;
                 }
