@@ -182,9 +182,9 @@ namespace SitioPanel.controles.comprobantes
             Data_load( idComprobante, idEmpresa, produccion, cfdi, ds, url);
 
             // The preview file name mixes the invoice id with the current date in the machine's
-            // short date format, so the same invoice exported on different days gets different
-            // names.
-            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString();
+            // short date format, slashes turned to dashes, so the same invoice exported on different
+            // days gets different names.
+            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-');
 
             // Non-production and cancelled together get one combined watermark rather than two
             // handlers, because each handler overwrites Watermark.Text and the last one to run

@@ -21,7 +21,7 @@ namespace SitioPanel.controles.comprobantes
             InitializeComponent();
             Data_load(idComprobante, idEmpresa, produccion);
             // This runs after Data_load, so the file name set at line 113 is replaced by this one.
-            ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString();
+            ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-');
 
             // At most one watermark handler is attached. A cancelled test document gets the
             // combined text. In the else branch a cancelled document is always a production one,

@@ -177,9 +177,9 @@ namespace SitioPanel.controles.comprobantes
             // before any values are written into them.
             Data_load(idComprobante, idEmpresa, produccion, ds, url);
             // The preview file name carries the invoice id and the current date in the server's
-            // short date format. For example, invoice 42 gives "Comprobante_42_" followed by that
-            // date.
-            ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString();
+            // short date format, slashes turned to dashes. For example, invoice 42 gives
+            // "Comprobante_42_" followed by that date.
+            ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-');
 
             // The non-short-circuit & has the same result as && here because both operands are
             // plain bools. This branch must return early so the separate cancelled and demo

@@ -164,9 +164,9 @@ namespace SitioPanel.controles.comprobantes {
             InitializeComponent();
             Data_load(idComprobante, idEmpresa, produccion, ds,url);
             // The export file name embeds the id and today's short date in the current culture,
-            // e.g. id 42 gives "Comprobante_42_" followed by that date. Culture date formats may
-            // contain '/', which then lands in the suggested file name.
-            base.ExportOptions.PrintPreview.DefaultFileName = string.Format("Comprobante_{0}_{1}", idComprobante, DateTime.Now.ToShortDateString());
+            // e.g. id 42 gives "Comprobante_42_" followed by that date. A '/' of the culture's date
+            // format becomes '-', so it does not land in the suggested file name.
+            base.ExportOptions.PrintPreview.DefaultFileName = string.Format("Comprobante_{0}_{1}", idComprobante, DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-'));
 
             // This case must come first and return early: without the return, both the cancelled
             // and the non-production handlers would also be attached, and whichever ran last would

@@ -187,9 +187,9 @@ namespace SitioPanel.controles.comprobantes
             Data_load(idComprobante, idEmpresa, produccion, ds, url);
 
             // The default export name combines the id with the current date, not the invoice's own
-            // issue date, so it changes with the day of export; ToShortDateString follows the
-            // current culture and may contain characters such as slashes.
-            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString();
+            // issue date, so it changes with the day of export; the slashes that ToShortDateString
+            // may give in the current culture become dashes.
+            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-');
 
             // The branches are exclusive and ordered: a cancelled invoice in test mode must be
             // checked first, otherwise the plain cancelled branch would catch it and the test-mode

@@ -210,7 +210,7 @@ namespace SitioPanel.controles.comprobantes
 
             // ToShortDateString follows the current culture, so the default file name can contain
             // '/' or other separators that depend on the server locale.
-            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString();
+            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-');
 
             // The combined case must be tested first. If the plain "cancelado" branch came first,
             // a cancelled test invoice would lose its "NO VALIDO" marking.

@@ -120,7 +120,7 @@ namespace SitioPanel.controles.comprobantes {
             Data_load(idComprobante, idEmpresa, produccion);
             // ToShortDateString follows the current culture, so the default file name can contain
             // separators such as "/" depending on the machine's date format.
-            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString();
+            this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-');
 
             // The watermark is attached as a BeforePrint handler rather than set directly, so it
             // is applied each time the document is generated. Non-cancelled receipts get no

@@ -18,7 +18,7 @@ namespace SitioPanel.controles.comprobantes
         {
             InitializeComponent();
             Data_load(idComprobante, idEmpresa, produccion);
-            this.ExportOptions.PrintPreview.DefaultFileName = "notaDeVenta" + "_" + idComprobante + "_" + DateTime.Now.ToShortDateString();
+            this.ExportOptions.PrintPreview.DefaultFileName = "notaDeVenta" + "_" + idComprobante + "_" + DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-');
         }
 
         protected void Data_load(int idComprobante, int idEmpresa, bool produccion)
