@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts a local MariaDB (Debian's mariadb-server) without systemd, then loads the schema and seed:
-# 001_Modelo/sql/schema.sql, 001_Modelo/sql/seed*.sql and 003_MiteRia/sql/*.sql, in name order.
+# Modelo/sql/schema.sql, Modelo/sql/seed*.sql and MiteRia/sql/*.sql, in name order.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 BASE=${MYSQL_BASE:-/var/tmp/dravidex-db}
@@ -18,7 +18,7 @@ if ! mariadb-admin --socket="$SOCK" ping >/dev/null 2>&1; then
   for i in $(seq 1 60); do mariadb-admin --socket="$SOCK" ping >/dev/null 2>&1 && break; sleep 0.5; done
 fi
 mariadb-admin --socket="$SOCK" ping >/dev/null
-for f in "$ROOT"/001_Modelo/sql/schema.sql "$ROOT"/001_Modelo/sql/seed*.sql "$ROOT"/003_MiteRia/sql/*.sql; do
+for f in "$ROOT"/Modelo/sql/schema.sql "$ROOT"/Modelo/sql/seed*.sql "$ROOT"/MiteRia/sql/*.sql; do
   [ -f "$f" ] && mariadb --socket="$SOCK" -uroot --default-character-set=utf8mb4 < "$f"
 done
 echo "MariaDB ready on 127.0.0.1:3306"

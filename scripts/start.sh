@@ -1,23 +1,23 @@
 #!/bin/bash
 # Starts everything the service needs, on 127.0.0.1: MariaDB with schema and seed (scripts/db-start.sh),
 # the PAC/SAT stand-in server (stubs/PacServer, :8091), the SMTP sink (stubs/smtp-sink, :2525), and the
-# service itself: fastcgi-mono-server4 (:9000) behind nginx (:8080) serving 004_SitioPanel, so that
+# service itself: fastcgi-mono-server4 (:9000) behind nginx (:8080) serving SitioPanel, so that
 # http://127.0.0.1:8080/EmisionV3.svc answers. Build first (dotnet build DraviDex.sln): the host recycles
 # when bin/ changes. The host runs in Mexican Spanish (LANG), as the code was written for: {0:C} is $.
 # Each process's id is kept in $RUN/*.pid for scripts/stop.sh.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 RUN=${DRAVIDEX_RUN:-/var/tmp/dravidex-run}
-DATA=/var/tmp/dravidex-data            # Configuracion rows 1 and 2 (001_Modelo/sql/seed_service.sql)
+DATA=/var/tmp/dravidex-data            # Configuracion rows 1 and 2 (Modelo/sql/seed_service.sql)
 mkdir -p "$RUN"
 
 bash "$ROOT/scripts/db-start.sh"
 
 # The data folders the service writes to, with the mail templates and the seeded invoices' stamped XML it reads.
 mkdir -p "$DATA"/{emision,emisionWebhook,temporal,mensajes,images,sucursales,certificados,xslt}
-cp -r "$ROOT/004_SitioPanel/data/." "$DATA/"
+cp -r "$ROOT/SitioPanel/data/." "$DATA/"
 cp "$ROOT/stubs/openssl/openssl" "$DATA/openssl"                                   # Web.config's RutaOpenSSL
-cp "$ROOT/003_MiteRia/data/cfdv33.xslt" "$DATA/xslt/cadenaoriginal_3_3.xslt"     # Web.config's RutaXSLT
+cp "$ROOT/MiteRia/data/cfdv33.xslt" "$DATA/xslt/cadenaoriginal_3_3.xslt"     # Web.config's RutaXSLT
 # A test CSD for branch 200 (company AAA010101AAA, certificate 30001000000400002434, key password
 # 12345678a, as seeded): made with openssl on first start, where the stamping code reads it.
 CSD="$DATA/certificados/200"
@@ -52,7 +52,7 @@ wait_for() {  # what, seconds, test command...
 
 start pacserver pacserver.log mono "$ROOT/stubs/PacServer/bin/Debug/net48/PacServer.exe"
 start smtp smtp.log python3 "$ROOT/stubs/smtp-sink/sink.py"
-start fastcgi fastcgi.log env MONO_IOMAP=all LANG=es_MX.UTF-8 fastcgi-mono-server4 /applications=/:"$ROOT/004_SitioPanel/" /socket=tcp:127.0.0.1:9000
+start fastcgi fastcgi.log env MONO_IOMAP=all LANG=es_MX.UTF-8 fastcgi-mono-server4 /applications=/:"$ROOT/SitioPanel/" /socket=tcp:127.0.0.1:9000
 cat >"$RUN/nginx.conf" <<NGINX
 worker_processes 1; daemon off; pid $RUN/nginx.run.pid; error_log $RUN/nginx-error.log;
 events { worker_connections 64; }
@@ -62,7 +62,7 @@ http {
   client_body_temp_path $RUN/tmp-body; fastcgi_temp_path $RUN/tmp-fastcgi;
   proxy_temp_path $RUN/tmp-proxy; uwsgi_temp_path $RUN/tmp-uwsgi; scgi_temp_path $RUN/tmp-scgi;
   server {
-    listen 127.0.0.1:8080; root $ROOT/004_SitioPanel;
+    listen 127.0.0.1:8080; root $ROOT/SitioPanel;
     location / {
       include /etc/nginx/fastcgi_params;
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

@@ -1,7 +1,7 @@
 // Stand-in for the SAT CFDI status query (ConsultaCFDIService), not the real service: only
 // Consulta, as EmisionV3.cs reads it through WSEmisionV3.ConsultaSATPrueba.ConsultaCFDIServiceClient
 // ("BasicHttpBinding_IConsultaCFDIService"), with the wire contract of that proxy
-// (004_SitioPanel/src/WSEmisionV3/ConsultaSATPrueba/Reference.cs; also in /tmp/team/wire-contracts.md):
+// (SitioPanel/src/WSEmisionV3/ConsultaSATPrueba/Reference.cs):
 //   SOAP 1.1, contract IConsultaCFDIService in namespace "http://tempuri.org/", SOAPAction
 //   "http://tempuri.org/IConsultaCFDIService/Consulta", DataContractSerializer (WCF's default).
 //   Request body: <Consulta xmlns="http://tempuri.org/"><expresionImpresa>?re=..&amp;rr=..&amp;tt=..&amp;id=..

@@ -1,5 +1,5 @@
 // Stand-in for the PAX cancellation web service (wcfCancelaASMX, operation fnCancelarXML), not the
-// real service: only what 004_SitioPanel/src/WSEmisionV3/ProduccionPaxCancelar sends, with that
+// real service: only what SitioPanel/src/WSEmisionV3/ProduccionPaxCancelar sends, with that
 // proxy's namespace, action and message shapes.
 // Wire (SOAP 1.1): namespace "https://www.paxfacturacion.com.mx:456", SOAPAction
 // "https://www.paxfacturacion.com.mx:456/fnCancelarXML"; body <fnCancelarXML> holding, in this

@@ -1,8 +1,7 @@
 // Stand-in for the Solución Factible stamping service's cancellation, not the real service: only
 // cancelar, as EmisionV3.7.cs CancelarCFDISolucionFactible calls it through
 // ProduccionTimbrado.TimbradoPortTypeClient("TimbradoHttpsSoap11Endpoint"). The wire contract is
-// the one of that proxy (004_SitioPanel/src/WSEmisionV3/ProduccionTimbrado/Reference.cs; also in
-// /tmp/team/wire-contracts.md):
+// the one of that proxy (SitioPanel/src/WSEmisionV3/ProduccionTimbrado/Reference.cs):
 //   SOAP 1.1, contract TimbradoPortType in namespace NS = "http://timbrado.ws.cfdi/", SOAPAction
 //   "urn:cancelar", XmlSerializer. Request body: <cancelar xmlns=NS><usuario/><password/>
 //   <uuids/> (one element per UUID) <derCertCSD/> <derKeyCSD/> (base64 DER certificate and

@@ -1,5 +1,5 @@
 // Stand-in for the FenreLia "WSTimbreVirtual" web service, not the real service: only
-// CancelaFacturaElectronica, as 004_SitioPanel/src/WSEmisionV3/FenreLia/WSTimbreVirtualSoap.cs
+// CancelaFacturaElectronica, as SitioPanel/src/WSEmisionV3/FenreLia/WSTimbreVirtualSoap.cs
 // calls it.
 // Wire (SOAP 1.1): namespace "http://tempuri.org/", SOAPAction
 // "http://tempuri.org/CancelaFacturaElectronica"; body <CancelaFacturaElectronica> holding

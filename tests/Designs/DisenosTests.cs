@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests.Designs
 {
-    // The invoice designs on 001_Modelo/sql/seed_designs.sql: company 100; invoice 100 (own design
+    // The invoice designs on Modelo/sql/seed_designs.sql: company 100; invoice 100 (own design
     // colours, promissory note), invoice 103 (paid in instalments, the company's colours), payment 101,
     // payroll 102, sales note 100. Each design is built as the service builds it and written to PDF.
     public class DisenosTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.MiteRia
 {
     // Each complement built through Complemento as the service does, against the SAT catalogue
-    // database of 003_MiteRia/sql/catalogos_sat.sql (connection string CatalogosSAT).
+    // database of MiteRia/sql/catalogos_sat.sql (connection string CatalogosSAT).
     public class ComplementosTests
     {
         static readonly DateTime Fecha = new DateTime(2024, 3, 15);

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests.Modelo
 {
-    // Runs against the MariaDB loaded by scripts/db-start.sh (001_Modelo/sql/schema.sql + seed_base.sql).
+    // Runs against the MariaDB loaded by scripts/db-start.sh (Modelo/sql/schema.sql + seed_base.sql).
     public class ModeloTests
     {
         [Fact]

@@ -29,7 +29,7 @@ namespace Tests.Service
     }
 
     // The catalogue operations, through EmisionV3 as the host creates it, on the rows of
-    // 001_Modelo/sql/seed_service.sql (the database is started by scripts/start.sh).
+    // Modelo/sql/seed_service.sql (the database is started by scripts/start.sh).
     public class CatalogosTests : ServicioTest
     {
         internal static Dictionary<string, object> Json(string json)

@@ -13,7 +13,7 @@ namespace Tests.Service
     // where Emision stops: MiteRia's sealing, whose schema list is hidden (README); type 8 (sector primario),
     // sealed and stamped at the SIFEI stand-in, runs to the end. Before the seal the service
     // writes the document it built, cfdi_creado_<ticks>.xml under Configuracion row 1; each test reads it.
-    // Rows: 001_Modelo/sql/seed_z_emision.sql (companies 300-302, all stamping as AAA010101AAA).
+    // Rows: Modelo/sql/seed_z_emision.sql (companies 300-302, all stamping as AAA010101AAA).
     public class EmisionVariantesTests : ServicioTest
     {
         const string Datos = "/var/tmp/dravidex-data/", Sello = "Error al sellar el CFDI", Factura = "A1B2C3D4-0000-4000-8000-000000000300";

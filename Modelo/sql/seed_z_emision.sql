@@ -39,7 +39,7 @@ INSERT INTO SucursalIlimitadoCalrovan (idSucursalIlimitadoCalrovan, idSucursal, 
 
 -- Stamped invoice 300 (two concepts: IVA on both, a tax withheld on the first; paid in instalments, one payment 302
 -- of 30000.00 and one 303 that was cancelled), its cancelled twin 301, and pre-invoice 304 with the partial
--- construction service's property. 300's stamped XML is under 004_SitioPanel/data/sucursales/ (scripts/start.sh).
+-- construction service's property. 300's stamped XML is under SitioPanel/data/sucursales/ (scripts/start.sh).
 INSERT INTO Clientes (idCliente, idEmpresa, idCiudad, codigo, nombre, rfc, codigoPostal, email, estatus, fechaRegistro) VALUES
   (300, 300, 200, 'C-300', 'Distribuidora Norte SA de CV', 'DNO010101AB1', '45010', 'compras@norte.test', 1, NOW());
 INSERT INTO Comprobantes (idComprobante, idTipoComprobante, idSucursal, idTipoFormasPago, idTipoMoneda, idCliente, idTipoMetodoPago,

@@ -1,4 +1,4 @@
--- Rows the invoice designs (004_SitioPanel/src/SitioPanel/controles/comprobantes) read: one company with its
+-- Rows the invoice designs (SitioPanel/src/SitioPanel/controles/comprobantes) read: one company with its
 -- branch, certificate, customers and design colours; a stamped invoice (100) with its own design row; an
 -- invoice paid in instalments (103) that falls back to the company's colours; the payment (101) of 103; a
 -- payroll receipt (102); a sales note (100). Own ids start at 100; catalogue ids the code names keep them.

@@ -6,7 +6,7 @@ namespace App.Support
 {
     /// <summary>
     /// SAT catalogue lookups in the MySQL/MariaDB database whose connection string the caller
-    /// passes (schema and seed: 003_MiteRia/sql/catalogos_sat.sql). A key counts as present when
+    /// passes (schema and seed: MiteRia/sql/catalogos_sat.sql). A key counts as present when
     /// its row is in force on the date given to the constructor (the voucher's date).
     /// </summary>
     internal sealed class CatalogChecker

@@ -1,6 +1,6 @@
 DROP DATABASE IF EXISTS dravidex;
 CREATE DATABASE dravidex CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
--- DraviDex database for MariaDB: one table per entity of Modelo.DraviDexEntities, as mapped in 001_Modelo/Model/DraviDex.*
+-- DraviDex database for MariaDB: one table per entity of Modelo.DraviDexEntities, as mapped in Modelo/Model/DraviDex.*
 -- (text LONGTEXT, amounts DECIMAL(18,2), flags TINYINT(1), Guid CHAR(36); foreign keys as the navigation properties show).
 CREATE USER IF NOT EXISTS 'dravi'@'127.0.0.1' IDENTIFIED BY 'dravi_pw';
 GRANT ALL PRIVILEGES ON dravidex.* TO 'dravi'@'127.0.0.1';

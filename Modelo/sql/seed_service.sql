@@ -117,7 +117,7 @@ INSERT INTO SucursalPax (idSucusarIlimitado, idSucursal, usuario, contrasenia, c
 
 -- A stamped invoice of seed_designs.sql's company 100 (its customer 100) for the document operations of the
 -- service (PDF, ticket, QR, mail), apart from the documents the designs' own tests read. Its stamped XML is under
--- 004_SitioPanel/data/sucursales/, which scripts/start.sh copies to the data folder.
+-- SitioPanel/data/sucursales/, which scripts/start.sh copies to the data folder.
 INSERT INTO Comprobantes (idComprobante, idTipoComprobante, idSucursal, idTipoFormasPago, idTipoMoneda, idCliente, idTipoMetodoPago,
     prefactura, estatus, subtotal, descuento, totalDescuento, total, fechaEmision, folioFiscal, pagoCompleto, cancelado, nomina,
     retencion, idCatUsoCFDI) VALUES
