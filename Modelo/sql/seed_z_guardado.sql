@@ -48,7 +48,7 @@ INSERT INTO ComprobantesTimbrados (idComprobanteTimbrado, idComprobante, selloDi
     cancelado, tipoTimbrado) VALUES
   (420, 420, 'SelloEmisorG9003', 'SelloSATG9003', '00001000000505142236', '||1.0|A0B1C2D3-4E5F-4A6B-8C7D-9E0F1A2B3C42||', NOW(), 0, 5);
 -- The payroll catalogues GuardarCFDI reads for a nómina, with the ids it falls back to when a key is absent or
--- unknown (EmisionV3.5.cs: bank 94, regime 11, risk 1, contract 11, shift 9, periodicity 9, and Modelo's enums:
+-- unknown (EmisionV3.GuardarCFDI.cs: bank 94, regime 11, risk 1, contract 11, shift 9, periodicity 9, and Modelo's enums:
 -- nómina 1, overtime 1, other payment 999, deduction 4, incapacity 2), plus the keys the test sends.
 INSERT IGNORE INTO TiposBancos (idTipoBanco, clave, nombre, razonSocial, estatus) VALUES (94, '999', 'Otro', 'Otro banco', 1);
 INSERT IGNORE INTO TiposRegimenContratacion (idTipoRegimenContratacion, clave, descripcion, estatus) VALUES (11, '99', 'Otro régimen', 1);

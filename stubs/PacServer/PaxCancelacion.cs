@@ -5,7 +5,7 @@
 // "https://www.paxfacturacion.com.mx:456/fnCancelarXML"; body <fnCancelarXML> holding, in this
 // order, sListaUUID (<string> items), psRFC, signature, sNombre, sContrasena; answer
 // <fnCancelarXMLResponse><fnCancelarXMLResult>text</fnCancelarXMLResult>, all in that namespace.
-// signature is the signed <Cancelacion xmlns="http://cancelacfd.sat.gob.mx"> (EmisionV3.7.cs
+// signature is the signed <Cancelacion xmlns="http://cancelacfd.sat.gob.mx"> (EmisionV3.FirmaCancelacion.cs
 // CrearFirmaCancelacion), bare or inside the SOAP envelope text that the caller wraps it in. The
 // work: the XML signature must verify with the certificate it carries, with the namespaces the
 // signer declared (the in-scope ones, less the SOAP envelope's); the certificate and RfcEmisor

@@ -1,5 +1,5 @@
 // Stand-in for the SIFEI PAC's "SIFEI" web service (not the real service): only getCFDI, as the
-// service's SIFEIProduccion/SIFEIPruebas proxies call it (EmisionV3.4.cs, sector primario).
+// service's SIFEIProduccion/SIFEIPruebas proxies call it (EmisionV3.TimbradoSectorPrimarioSW.cs, sector primario).
 // Wire (SOAP 1.1, document/literal wrapped): namespace "http://MApeados/", SOAPAction
 // "http://MApeados/SIFEI/getCFDIRequest"; <getCFDI> holding the unqualified <Usuario>, <Password>,
 // <archivoXMLZip> (base64), <Serie>, <IdEquipo>; answer <getCFDIResponse><return> (base64): a zip

@@ -1,5 +1,5 @@
 // Stand-in for the Solución Factible stamping service's cancellation, not the real service: only
-// cancelar, as EmisionV3.7.cs CancelarCFDISolucionFactible calls it through
+// cancelar, as EmisionV3.FirmaCancelacion.cs CancelarCFDISolucionFactible calls it through
 // ProduccionTimbrado.TimbradoPortTypeClient("TimbradoHttpsSoap11Endpoint"). The wire contract is
 // the one of that proxy (SitioPanel/src/WSEmisionV3/ProduccionTimbrado/Reference.cs):
 //   SOAP 1.1, contract TimbradoPortType in namespace NS = "http://timbrado.ws.cfdi/", SOAPAction

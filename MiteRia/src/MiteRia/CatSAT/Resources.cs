@@ -1,7 +1,7 @@
 namespace MiteRia.CatSAT
 {
     /// <summary>
-    /// Messages of the comercio exterior checks (Complemento.2.cs), keyed by the SAT error they
+    /// Messages of the comercio exterior checks (Complemento.ComercioExterior.cs), keyed by the SAT error they
     /// report. Each is a format: {0} is the rejected value, or the field name for errSAT_701_XXX.
     /// </summary>
     internal static class Resources
