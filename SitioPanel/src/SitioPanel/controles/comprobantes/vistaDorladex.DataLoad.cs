@@ -12,7 +12,7 @@ namespace SitioPanel.controles.comprobantes
 {
     public partial class vistaDorladex : XtraReport
     {
-        protected void Data_load(int idComprobante, int idEmpresa, CfdiComprobante cfdi, bool demo)
+        protected void Data_load(int idComprobante, int idEmpresa, CfdiComprobante cfdi, bool produccion)
         {
             try
             {
@@ -166,9 +166,9 @@ namespace SitioPanel.controles.comprobantes
                 // reusing a cached copy.
                 imgLogo.ImageUrl = "https://panel.facturacion.example/shared/empresas/logos/" + empresaEmisora.idEmpresa + ".jpg?q=" + Guid.NewGuid();
                 // The QR path is built from segments in this order: folder, year, month, company,
-                // branch, invoice id, then the folio with ".png". The folder is chosen by the demo
+                // branch, invoice id, then the folio with ".png". The folder is chosen by the produccion
                 // flag. Changing the order breaks the link to where the image is stored.
-                imgQR.ImageUrl = "https://panel.facturacion.example/shared/sucursales/comprobantesEmison/" + (demo ? "validos" : "pruebas").UrlCombine(comprobante.fechaEmision.Value.Year.ToString()).UrlCombine(comprobante.fechaEmision.Value.Month.ToString()).UrlCombine(comprobante.Sucursales.idEmpresa.ToString()).UrlCombine(comprobante.idSucursal.ToString()).UrlCombine(IdComprobante.ToString()).UrlCombine(comprobante.folioFiscal + ".png");
+                imgQR.ImageUrl = "https://panel.facturacion.example/shared/sucursales/comprobantesEmison/" + (produccion ? "validos" : "pruebas").UrlCombine(comprobante.fechaEmision.Value.Year.ToString()).UrlCombine(comprobante.fechaEmision.Value.Month.ToString()).UrlCombine(comprobante.Sucursales.idEmpresa.ToString()).UrlCombine(comprobante.idSucursal.ToString()).UrlCombine(IdComprobante.ToString()).UrlCombine(comprobante.folioFiscal + ".png");
 
                 txtTipoComprobante.Text = detallesC.tipoComprobante + " - " + comprobante.TiposComprobantes.clave;
                 txtFolioFiscal.Text = comprobante.folioFiscal;

@@ -152,15 +152,15 @@ namespace SitioPanel.controles.comprobantes
         private DevExpress.XtraReports.UI.XRLabel txtReceptorDomicilio1;
         /// <summary>
         /// Builds the invoice report. The data is loaded, the export file name is set, and the
-        /// cancelled watermark is hooked up only when cancelado is true. The demo flag goes only to
-        /// Data_load. No demo watermark handler is attached here.
+        /// cancelled watermark is hooked up only when cancelado is true. The produccion flag goes only
+        /// to Data_load. No demo watermark handler is attached here.
         /// </summary>
-        public vistaDorladex(int idComprobante, int idEmpresa, bool cancelado, WSEmisionV3.CfdiComprobante cfdi, bool demo)
+        public vistaDorladex(int idComprobante, int idEmpresa, bool cancelado, WSEmisionV3.CfdiComprobante cfdi, bool produccion)
         {
             // This must run before Data_load, because the designer-created bands and labels are
             // the controls that Data_load fills.
             InitializeComponent();
-            Data_load(idComprobante, idEmpresa, cfdi, demo);
+            Data_load(idComprobante, idEmpresa, cfdi, produccion);
 
             // statements to change default file name
             this.ExportOptions.PrintPreview.DefaultFileName = "Comprobante_" + idComprobante + "_" + DateTime.Now.ToShortDateString().Replace('/', '-').Replace('\\', '-');
