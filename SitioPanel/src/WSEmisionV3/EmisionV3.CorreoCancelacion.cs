@@ -19,6 +19,7 @@ using System.Net;
 using System.Net.Mail;
 using System.Security.Cryptography.X509Certificates;
 using UtileriasGlobales.Helpers;
+using SitioPanel.Helpers;
 
 namespace WSEmisionV3
 {
@@ -106,14 +107,14 @@ namespace WSEmisionV3
                 diccionario.Add("##fechaCertificacion##", string.Format("{0:s}", comprobanteTimbrado.fechaTimbrado.Value));
 
                 List<Configuracion> configuraciones = contexto.Configuracion.ToList();
-                string mensaje = File.ReadAllText(Path.Combine(configuraciones.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, RUTA_MENSAJE_COMPROBANTE));
+                string mensaje = File.ReadAllText(Path.Combine(configuraciones.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, RUTA_MENSAJE_COMPROBANTE));
 
                 var enProduccion = true;
                 if (comprobante.Sucursales.Empresas.rfc == "XAXX010101000" || comprobante.Sucursales.Empresas.rfc == "AAA010101AAA")
                 {
                     enProduccion = false;
                 }
-                string ruta = configuraciones.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                string ruta = configuraciones.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
                 var path = Path.Combine(ruta, "sucursales\\comprobantesEmison\\" + (enProduccion ? "validos" : "pruebas")
                     , comprobante.fechaEmision.Value.Year.ToString(), comprobante.fechaEmision.Value.Month.ToString(),
                     comprobante.Sucursales.idEmpresa.ToString(), comprobante.idSucursal.ToString(), comprobante.idComprobante.ToString());
@@ -184,14 +185,14 @@ namespace WSEmisionV3
                 diccionario.Add("##fechaCertificacion##", string.Format("{0:s}", comprobanteTimbrado.fechaTimbrado.Value));
 
                 List<Configuracion> configuraciones = contexto.Configuracion.ToList();
-                string mensaje = File.ReadAllText(Path.Combine(configuraciones.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, RUTA_MENSAJE_COMPROBANTE));
+                string mensaje = File.ReadAllText(Path.Combine(configuraciones.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, RUTA_MENSAJE_COMPROBANTE));
 
                 var enProduccion = true;
                 if (comprobante.Sucursales.Empresas.rfc == "XAXX010101000" || comprobante.Sucursales.Empresas.rfc == "AAA010101AAA")
                 {
                     enProduccion = false;
                 }
-                string ruta = configuraciones.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                string ruta = configuraciones.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
                 var path = Path.Combine(ruta, "sucursales\\comprobantesEmison\\" + (enProduccion ? "validos" : "pruebas")
                     , comprobante.fechaEmision.Value.Year.ToString(), comprobante.fechaEmision.Value.Month.ToString(),
                     comprobante.Sucursales.idEmpresa.ToString(), comprobante.idSucursal.ToString(), comprobante.idComprobante.ToString());
@@ -279,7 +280,7 @@ namespace WSEmisionV3
                 diccionario.Add("##detalleCancelacion##", cancelacion.idCancelacion);
 
                 List<Configuracion> configuraciones = contexto.Configuracion.ToList();
-                string mensaje = File.ReadAllText(Path.Combine(configuraciones.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, RUTA_MENSAJE_COMPROBANTE_CANCELADO));
+                string mensaje = File.ReadAllText(Path.Combine(configuraciones.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, RUTA_MENSAJE_COMPROBANTE_CANCELADO));
 
                 string mailUser = configuraciones.Where(l => l.idConfiguracion == 8).FirstOrDefault().valor;
 

@@ -15,6 +15,7 @@ using UtileriasGlobales.Helpers;
 using System.Net.Mail;
 using System.Xml.Xsl;
 using System.Xml.XPath;
+using SitioPanel.Helpers;
 
 namespace WSEmisionV3
 {
@@ -54,7 +55,7 @@ namespace WSEmisionV3
             try
             {
                 //Archivos desde OpenSSL
-                string pathTemporal = contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                string pathTemporal = contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
                 string valorAleatorio = NombreTemporal();
                 string certificadoPFX = Path.Combine(pathTemporal, "temporal", valorAleatorio + "Cer.pem");
                 string llavePFX = Path.Combine(pathTemporal, "temporal", valorAleatorio + "Key.pem");
@@ -234,7 +235,7 @@ namespace WSEmisionV3
             try
             {
                 //Archivos desde OpenSSL
-                string pathTemporal = contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                string pathTemporal = contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
                 string valorAleatorio = NombreTemporal();
                 string cerPEM = Path.Combine(pathTemporal, "temporal", valorAleatorio + "Cer.pem");
                 string keyPEM = Path.Combine(pathTemporal, "temporal", valorAleatorio + "Key.pem");

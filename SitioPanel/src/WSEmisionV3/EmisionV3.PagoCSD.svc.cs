@@ -13,6 +13,7 @@ namespace WSEmisionV3
     using UtileriasGlobales.Helpers;
     using MiteRia.Version3_3;
     using SW.Services.Validate;
+    using SitioPanel.Helpers;
 
     public partial class EmisionV3 : IDravidexService
     {
@@ -207,7 +208,7 @@ namespace WSEmisionV3
                                     }
                                     else if (!contexto.Certificados.Where(l => l.idSucursal == sucursalUsuario.idSucursal).Any())
                                     {
-                                        string rutaConfiguracion = contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                                        string rutaConfiguracion = contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
 
                                         string rutaBase = Path.Combine(rutaConfiguracion, "temporal");
 

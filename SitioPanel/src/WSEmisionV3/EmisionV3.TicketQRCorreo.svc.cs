@@ -6,6 +6,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Script.Serialization;
 using UtileriasGlobales.Helpers;
+using SitioPanel.Helpers;
 
 namespace WSEmisionV3
 {
@@ -43,7 +44,7 @@ namespace WSEmisionV3
                                 {
                                     int idEmpresa = comprobante.Sucursales.idEmpresa.Value;
                                     bool esValido = !((usuarioRegistrado.Empresas.rfc == "XAXX010101000") || (usuarioRegistrado.Empresas.rfc == "AAA010101AAA"));
-                                    string rutaProduccion = entidad.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                                    string rutaProduccion = entidad.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
 
                                     string rutaPDF = System.IO.Path.Combine(System.IO.Path.Combine(rutaProduccion,
                                                                     (@"sucursales\comprobantesEmison\" + (esValido ? "validos" : "pruebas")),
@@ -139,7 +140,7 @@ namespace WSEmisionV3
                                     {
                                         int idEmpresa = comprobante.Sucursales.idEmpresa.Value;
                                         bool esValido = !((usuarioRegistrado.Empresas.rfc == "XAXX010101000") || (usuarioRegistrado.Empresas.rfc == "AAA010101AAA"));
-                                        string rutaProduccion = entidad.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                                        string rutaProduccion = entidad.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
 
                                         string rutaQR = System.IO.Path.Combine(System.IO.Path.Combine(rutaProduccion,
                                                                         (@"sucursales\comprobantesEmison\" + (esValido ? "validos" : "pruebas")),
@@ -284,7 +285,7 @@ namespace WSEmisionV3
                                 if (comprobante != null)
                                 {
                                     bool esValido = !((usuarioRegistrado.Empresas.rfc == "XAXX010101000") || (usuarioRegistrado.Empresas.rfc == "AAA010101AAA"));
-                                    string rutaProduccion = entidad.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                                    string rutaProduccion = entidad.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
 
                                     string rutaPDF = System.IO.Path.Combine(rutaProduccion,
                                                                                     (@"sucursales\comprobantesEmison\" + (esValido ? "validos" : "pruebas")),

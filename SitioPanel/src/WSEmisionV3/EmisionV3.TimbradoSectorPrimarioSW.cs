@@ -9,6 +9,7 @@ using System.Xml.Linq;
 using Modelo;
 using MiteRia.Returns;
 using UtileriasGlobales.Helpers;
+using SitioPanel.Helpers;
 
 namespace WSEmisionV3
 {
@@ -626,7 +627,7 @@ namespace WSEmisionV3
 
                 //guardar en la ruta todo el archivo xml y la imagen
                 DateTime fechaEmision = cfdiDb.fechaEmision.Value;
-                string rutaArchivos = context.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                string rutaArchivos = context.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
                 // Example:
                 // rutaArchivos\sucursales\comprobantesEmison\validos\<year>\3\<idEmpresa>\<idSucursal>\<idComprobante>.
                 // Month is not zero-padded, so March gives "3".

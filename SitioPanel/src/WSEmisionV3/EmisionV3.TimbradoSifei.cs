@@ -8,6 +8,7 @@ using System.IO;
 using MiteRia.Version3_3;
 using MiteRia.Complementos;
 using MiteRia.Returns;
+using SitioPanel.Helpers;
 
 namespace WSEmisionV3
 {
@@ -398,7 +399,7 @@ namespace WSEmisionV3
                          // Elapsed ticks since a fixed date, used as the folder name and the
                          // file-name suffix so each run gets its own directory and files.
                          var fecha= new TimeSpan(DateTime.Now.Ticks - new DateTime(1989, 5, 24).Ticks).Ticks.ToString();
-                        string pathnewlocal = context.Configuracion.Where(q => q.idConfiguracion == 1).FirstOrDefault().valor;
+                        string pathnewlocal = context.Configuracion.Where(q => q.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
                         // The layout is <configuration row
                         // 1>\sucursales\comprobantesEmison\sinValidar\<year>\<month>\<company>\<branch>\<ticks>.
                         var directorys = Path.Combine(pathnewlocal, "sucursales", "comprobantesEmison", "sinValidar", now.Year.ToString(), now.Month.ToString(), emisor.idEmpresa.ToString() , sucursal.idSucursal.ToString(), fecha);

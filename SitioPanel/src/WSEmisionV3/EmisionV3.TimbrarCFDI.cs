@@ -12,6 +12,7 @@ using MiteRia.Returns;
 using System.Xml.Serialization;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Web;
+using SitioPanel.Helpers;
 
 namespace WSEmisionV3
 {
@@ -142,7 +143,7 @@ namespace WSEmisionV3
                     }
 
                     // Configuration row 1 holds the root folder on disk for generated files.
-                    var UrlComprobantes = contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                    var UrlComprobantes = contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
 
                     var path = Path.Combine(Path.Combine(UrlComprobantes, "sucursales\\comprobantesEmison\\" + (esProduccion ? "validos" : "pruebas"), comprobanteTimbrado.fechaEmision.Value.Year.ToString(), comprobanteTimbrado.fechaEmision.Value.Month.ToString(), empresa.idEmpresa.ToString(), comprobanteTimbrado.idSucursal.ToString(), comprobanteTimbrado.idComprobante.ToString()), comprobanteTimbrado.folioFiscal + ".pdf");
 
@@ -182,7 +183,7 @@ namespace WSEmisionV3
                     contexto.SaveChanges();
                 }
 
-                var ruta = contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+                var ruta = contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
                 // Nothing is stored in the database on this path, so files are grouped by UUID
                 // instead of company and comprobante id.
                 var rutaTimbradosPosGuardar = Path.Combine(ruta, "sucursales\\comprobantesEmison\\timbradosPosGuardar\\" + retornar.Timbre.UUID);

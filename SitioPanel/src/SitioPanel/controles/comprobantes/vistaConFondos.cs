@@ -13,6 +13,7 @@ using DevExpress.XtraPrinting.Drawing;
 using WSEmisionV3;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using SitioPanel.Helpers;
 
 namespace SitioPanel.controles.comprobantes
 {
@@ -231,7 +232,7 @@ namespace SitioPanel.controles.comprobantes
             // The image folder comes from the Configuracion row with idConfiguracion 1; if that
             // row is missing, FirstOrDefault returns null and reading valor throws
             // NullReferenceException.
-            string NameCer = System.IO.Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, "images") + "//cancelado.png";
+            string NameCer = System.IO.Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, "images") + "//cancelado.png";
 
             byte[] arrByte2 = UtileriasGlobales.Helpers.FileManager.ReadFileBytes(NameCer);
             report.Watermark.Image = UtileriasGlobales.Helpers.FileManager.byteArrayToImage(arrByte2);

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using UtileriasGlobales.Helpers;
+using SitioPanel.Helpers;
 
 namespace SitioPanel.controles.comprobantes
 {
@@ -206,7 +207,7 @@ namespace SitioPanel.controles.comprobantes
         /// </summary>
         public void SetPictureWatermark(DevExpress.XtraReports.UI.XtraReport report)
         {
-            var imagen = FileManager.ReadFileBytes(Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, "images") + "//cancelado.png");
+            var imagen = FileManager.ReadFileBytes(Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, "images") + "//cancelado.png");
             report.Watermark.Image = FileManager.byteArrayToImage(imagen);
             // The image is placed at the top centre, drawn once rather than tiled, and scaled with
             // Zoom so it keeps its aspect ratio.

@@ -11,6 +11,7 @@ using DevExpress.XtraReports.UI;
 using UtileriasGlobales.Helpers;
 using System.Drawing.Printing;
 using System.Xml.XPath;
+using SitioPanel.Helpers;
 
 #endregion
 
@@ -255,7 +256,7 @@ namespace SitioPanel.controles.comprobantes
         /// </summary>
         public void SetPictureWatermark(XtraReport report)
         {
-            var rutaCancelado = Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, "images") + "//cancelado.png";
+            var rutaCancelado = Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, "images") + "//cancelado.png";
             byte[] cancelacion = FileManager.ReadFileBytes(rutaCancelado);
             report.Watermark.Image = FileManager.byteArrayToImage(cancelacion);
             report.Watermark.ImageAlign = ContentAlignment.TopCenter;

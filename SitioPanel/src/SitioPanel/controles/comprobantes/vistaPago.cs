@@ -8,6 +8,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.IO.Compression;
 using UtileriasGlobales.Helpers;
+using SitioPanel.Helpers;
 
 namespace SitioPanel.controles.comprobantes
 {
@@ -63,7 +64,7 @@ namespace SitioPanel.controles.comprobantes
         public void SetPictureWatermark(DevExpress.XtraReports.UI.XtraReport report)
         {
             // Configuration row 1 holds the base folder that contains the images directory.
-            string rutaCancelacion = contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+            string rutaCancelacion = contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
 
             byte[] bytes = FileManager.ReadFileBytes(Path.Combine(rutaCancelacion, "images") + "//" + "cancelado.png");
             report.Watermark.Image = FileManager.byteArrayToImage(bytes);

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using DevExpress.XtraReports.UI;
 using UtileriasGlobales.Helpers;
+using SitioPanel.Helpers;
 
 namespace SitioPanel.controles.comprobantes
 {
@@ -233,7 +234,7 @@ namespace SitioPanel.controles.comprobantes
         {
             // The "images" folder and file name are appended to the configured base path. The file
             // is read as raw bytes and converted to an image.
-            Byte[] imgCancelado = FileManager.ReadFileBytes(Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, "images") + @"//cancelado.png");
+            Byte[] imgCancelado = FileManager.ReadFileBytes(Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, "images") + @"//cancelado.png");
             report.Watermark.Image = FileManager.byteArrayToImage(imgCancelado);
             report.Watermark.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
             report.Watermark.ImageTiling = false;

@@ -1,6 +1,7 @@
 using DevExpress.XtraReports.UI;
 using System.Linq;
 using UtileriasGlobales.Helpers;
+using SitioPanel.Helpers;
 
 namespace SitioPanel.controles.comprobantes {
     using System;
@@ -212,7 +213,7 @@ namespace SitioPanel.controles.comprobantes {
             // Path.Combine adds the folder, then "//cancelado.png" is appended by plain
             // concatenation, so the separator comes from that literal rather than from
             // Path.Combine.
-            byte[] imagenCancelado = UtileriasGlobales.Helpers.FileManager.ReadFileBytes(System.IO.Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, "images") + "//cancelado.png");
+            byte[] imagenCancelado = UtileriasGlobales.Helpers.FileManager.ReadFileBytes(System.IO.Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, "images") + "//cancelado.png");
             report.Watermark.Image = UtileriasGlobales.Helpers.FileManager.byteArrayToImage(imagenCancelado);
             report.Watermark.ImageAlign = ContentAlignment.TopCenter;
             report.Watermark.ImageTiling = false;

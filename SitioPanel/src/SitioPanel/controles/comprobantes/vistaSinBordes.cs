@@ -9,6 +9,7 @@ using System.Drawing.Printing;
 using System.IO;
 using DevExpress.XtraPrinting.Drawing;
 using UtileriasGlobales.Helpers;
+using SitioPanel.Helpers;
 
 namespace SitioPanel.controles.comprobantes
 {
@@ -241,7 +242,7 @@ namespace SitioPanel.controles.comprobantes
             // Reads the folder from the configuration row with id 1 and appends "images" and then
             // the file name. If that row is absent, FirstOrDefault yields null and reading valor
             // throws; a missing file fails inside the read.
-            byte[] imageP = FileManager.ReadFileBytes(System.IO.Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, "images") + "//cancelado.png");
+            byte[] imageP = FileManager.ReadFileBytes(System.IO.Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, "images") + "//cancelado.png");
             report.Watermark.Image = FileManager.byteArrayToImage(imageP);
             report.Watermark.ImageAlign = ContentAlignment.TopCenter;
             report.Watermark.ImageTiling = false;

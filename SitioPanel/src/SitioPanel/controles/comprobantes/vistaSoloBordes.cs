@@ -12,6 +12,7 @@ using System.Web.UI.WebControls;
 using System.IO;
 using DevExpress.XtraReports.UI;
 using System.Linq.Expressions;
+using SitioPanel.Helpers;
 
 namespace SitioPanel.controles.comprobantes
 {
@@ -254,7 +255,7 @@ namespace SitioPanel.controles.comprobantes
         /// </summary>
         public void SetPictureWatermark(XtraReport report)
         {
-            var imagen = FileManager.ReadFileBytes(Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor, "images") + "//cancelado.png");
+            var imagen = FileManager.ReadFileBytes(Path.Combine(contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor, "images") + "//cancelado.png");
             report.Watermark.Image = FileManager.byteArrayToImage(imagen);
             report.Watermark.ImageAlign = ContentAlignment.TopCenter;
             report.Watermark.ImageTiling = false;

@@ -9,6 +9,7 @@ namespace SitioPanel.controles.comprobantes {
     using System.Linq;
     using Modelo;
     using UtileriasGlobales.Helpers;
+    using SitioPanel.Helpers;
 
     /// <summary>
     /// Reporte de comprobante en formato ticket.
@@ -153,7 +154,7 @@ namespace SitioPanel.controles.comprobantes {
             // Reads the configuration row whose idConfiguracion is 1 as the base folder.
             // FirstOrDefault returns null when that row is absent, and reading valor then throws
             // NullReferenceException.
-            string filePath = contexto.Configuracion.Where(l => l.idConfiguracion == 1).FirstOrDefault().valor;
+            string filePath = contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
             filePath = System.IO.Path.Combine(filePath, @"images");
             // The image is loaded from an "images" folder under the configured path, using a file
             // named cancelado.png.
