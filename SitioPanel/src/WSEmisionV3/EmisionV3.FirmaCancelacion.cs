@@ -143,12 +143,12 @@ namespace WSEmisionV3
             ProduccionTimbrado.CFDICancelacion respuesta = new ProduccionTimbrado.CFDICancelacion();
             respuesta.resultados = new ProduccionTimbrado.CFDIResultadoCancelacion[] { new ProduccionTimbrado.CFDIResultadoCancelacion() };
 
-            string cuento = configuracion.Where(l => l.idConfiguracion == 3).FirstOrDefault().valor;
+            string cuenta = configuracion.Where(l => l.idConfiguracion == 3).FirstOrDefault().valor;
             string password = Cryptography.Desencriptar(configuracion.Where(l => l.idConfiguracion == 4).FirstOrDefault().valor, false);
 
             ProduccionTimbrado.TimbradoPortTypeClient client = new ProduccionTimbrado.TimbradoPortTypeClient("TimbradoHttpsSoap11Endpoint");
 
-            respuesta = client.cancelar(cuento, password,
+            respuesta = client.cancelar(cuenta, password,
                             new string[] { comprobante.folioFiscal }, cerV, keyV, contraseniaPrivadaV);
             return respuesta;
         }
