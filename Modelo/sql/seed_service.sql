@@ -106,13 +106,15 @@ INSERT IGNORE INTO Configuracion (idConfiguracion, nombre, valor, categoria, enc
   (3, 'UsuarioSolucionFactible', 'sf_usuario', 'timbrado', 0, 1),
   (4, 'ContraseniaSolucionFactible', 'c2VlZC1pdi1zZXJ2aWNlNHfneLVedcNAjyaaf0lF5pw=', 'timbrado', 1, 1),
   (8, 'CorreoNotificaciones', 'avisos@servicio.test', 'correo', 0, 1);
--- The other PAC accounts the cancellation routes name (Configuracion by nombre, SucursalPax by branch), and
--- SW's production account, which TimbrarSW reads (its test account stays in the code).
+-- The other PAC accounts the cancellation routes name (Configuracion by nombre, SucursalPax by branch), SW's
+-- accounts, which stamping, cancelling and the LRFC lookup read, and the mail password of the two transport issuers.
 INSERT INTO Configuracion (idConfiguracion, nombre, valor, categoria, encriptado, estatus) VALUES
   (200, 'idAccesoPlataformasProduccion', 'acceso-plataformas', 'timbrado', 0, 1),
   (201, 'SifeiUserPruebas', 'sifei_usuario', 'Sifei', 0, 1), (202, 'SifeiPassPruebas', 'sifei_pw', 'Sifei', 0, 1),
   (203, 'SifeiEquipoPruebas', 'sifei_equipo', 'Sifei', 0, 1),
-  (204, 'SWUser', 'usuario@timbrado.example', 'SW', 0, 1), (205, 'SWPass', '<SW_PASSWORD>', 'SW', 0, 1);
+  (204, 'SWUser', 'usuario@timbrado.example', 'SW', 0, 1), (205, 'SWPass', '<SW_PASSWORD>', 'SW', 0, 1),
+  (206, 'SWUserPruebas', 'demo', 'SW', 0, 1), (207, 'SWPassPruebas', '123456789', 'SW', 0, 1),
+  (208, 'ContraseniaCorreoTransportes', '<SMTP_PASSWORD>', 'correo', 0, 1);
 INSERT INTO SucursalPax (idSucusarIlimitado, idSucursal, usuario, contrasenia, contraseniaPax) VALUES (200, 200, 'pax_usuario', NULL, 'pax_pw');
 
 -- A stamped invoice of seed_designs.sql's company 100 (its customer 100) for the document operations of the

@@ -139,7 +139,7 @@ namespace WSEmisionV3
                     mailUser = "no-reply@transportes.example";
                     cliente1.UseDefaultCredentials = false;
                     cliente1.Host = "mail.transportes.example";
-                    cliente1.Credentials = new NetworkCredential("no-reply@transportes.example", "<SMTP_PASSWORD>");
+                    cliente1.Credentials = new NetworkCredential("no-reply@transportes.example", configuraciones.Where(l => l.nombre == "ContraseniaCorreoTransportes").FirstOrDefault().valor);
                 }
 
                 Mail.EnviarCorreo(para, mailUser, asunto, mensaje, true, null, copiaPara, null, correo.Attachments, diccionario, mailFrom, empresa.nombre, false, cliente1);
@@ -217,7 +217,7 @@ namespace WSEmisionV3
                     mailUser = "no-reply@transportes.example";
                     cliente1.UseDefaultCredentials = false;
                     cliente1.Host = "mail.transportes.example";
-                    cliente1.Credentials = new NetworkCredential("no-reply@transportes.example", "<SMTP_PASSWORD>");
+                    cliente1.Credentials = new NetworkCredential("no-reply@transportes.example", configuraciones.Where(l => l.nombre == "ContraseniaCorreoTransportes").FirstOrDefault().valor);
                 }
 
                 Mail.EnviarCorreo(para, mailUser, asunto, mensaje, true, null, copiaPara, null, correo.Attachments, diccionario, mailFrom, empresa.nombre, false, cliente1);
@@ -348,8 +348,8 @@ namespace WSEmisionV3
                 var rutaArchivos = contexto.Configuracion.Where(l => l.idConfiguracion == 2).FirstOrDefault().valor;
                 var cer = Path.Combine(rutaArchivos, comprobante.idSucursal.ToString(), comprobante.idSucursal + ".cer");
                 var key = Path.Combine(rutaArchivos, comprobante.idSucursal.ToString(), comprobante.idSucursal + ".key");
-                var user = produccion ? "<SW_USER>" : "demo";
-                var pass = produccion ? "<SW_PASSWORD>" : "123456789";
+                var user = contexto.Configuracion.Where(l => l.nombre == "SWUser" + (!produccion ? "Pruebas" : "")).FirstOrDefault().valor;
+                var pass = contexto.Configuracion.Where(l => l.nombre == "SWPass" + (!produccion ? "Pruebas" : "")).FirstOrDefault().valor;
 
                 Cancelation _cancelation = new Cancelation(System.Configuration.ConfigurationManager.AppSettings[produccion ? "SWUrlProduccion" : "SWUrlPruebas"], user,
                 pass);

@@ -331,8 +331,8 @@ namespace WSEmisionV3
                                     SW.Services.Validate.ValidateLrfcResponse resp = null;
                                     try
                                     {
-                                        string usuarioSW = produccion ? "facturacion@proveedor.example" : "demo";
-                                        string contraseniaSW = produccion ? "SW_PASSWORD" : "123456789";
+                                        string usuarioSW = contexto.Configuracion.Where(l => l.nombre == "SWUser" + (produccion ? "" : "Pruebas")).FirstOrDefault().valor;
+                                        string contraseniaSW = contexto.Configuracion.Where(l => l.nombre == "SWPass" + (produccion ? "" : "Pruebas")).FirstOrDefault().valor;
                                         string url = System.Configuration.ConfigurationManager.AppSettings[produccion ? "SWUrlProduccion" : "SWUrlPruebas"];
 
                                         Empresas empresa = contexto.Empresas.Where(l => l.idEmpresa == usuarioRegistrado.idEmpresa).FirstOrDefault();

@@ -229,16 +229,13 @@ namespace WSEmisionV3
 
         private static void TimbrarSW(bool produccion,string rutaXMLTemp, ref ReturnTimbre rtnTimbre, ref string mensaje)
         {
-            string usuarioSW = "demo";
-            string passwordSW = "123456789";
-            if (produccion)
+            string usuarioSW;
+            string passwordSW;
+            using (var contextSW = new DraviDexEntities())
             {
-                using (var contextSW = new DraviDexEntities())
-                {
-                    var configsSW = contextSW.Configuracion.Where(l => l.categoria == "SW").ToList();
-                    usuarioSW = configsSW.FirstOrDefault(l => l.nombre == "SWUser").valor;
-                    passwordSW = configsSW.FirstOrDefault(l => l.nombre == "SWPass").valor;
-                }
+                var configsSW = contextSW.Configuracion.Where(l => l.categoria == "SW").ToList();
+                usuarioSW = configsSW.FirstOrDefault(l => l.nombre == "SWUser" + (produccion ? "" : "Pruebas")).valor;
+                passwordSW = configsSW.FirstOrDefault(l => l.nombre == "SWPass" + (produccion ? "" : "Pruebas")).valor;
             }
             string urlSW = System.Configuration.ConfigurationManager.AppSettings[produccion ? "SWUrlProduccion" : "SWUrlPruebas"];
 
