@@ -1,5 +1,6 @@
 -- Rows for tests/Service/GuardadoTests.cs (the saving after the stamp, CargarCSD, GenerarPDFFaltantes): a company
--- of its own with a stamp balance, a user (svc_guardado / Demo1234), a branch without a CSD (CargarCSD loads one),
+-- of its own with a stamp balance, a user (svc_guardado / Demo1234), a branch without a CSD (CargarCSD loads one)
+-- and one with a CSD, a unit another company uses, a city's other spelling,
 -- series G (invoices) and PG (payments), the design the PDF takes, a customer and two stamped PPD invoices that a
 -- payment pays. Ids 400-499; it loads after seed_service.sql, whose catalogues it uses.
 USE dravidex;
@@ -11,7 +12,12 @@ INSERT INTO Empresas (idEmpresa, idCiudad, nombre, rfc, codigoPostal, emailConta
 INSERT INTO Usuarios (idUsuario, idEmpresa, nombre, usuario, contrasenia, comentarios, estatus, administrador, contador, acceso) VALUES
   (400, 400, 'Usuario de guardado', 'svc_guardado', 'c2VlZC1pdi1zZXJ2aWNlMTWpF+4cGNwsiPNd6IQD58s=', 'seed', 1, 0, 0, 0);
 INSERT INTO Sucursales (idSucursal, idEmpresa, idCiudad, nombre, alias, codigoPostal, email, estatus, fechaRegistro, ilimitado) VALUES
-  (400, 400, 200, 'Matriz', 'MATRIZ', '45010', 'guardado@servicio.test', 1, NOW(), 0);
+  (400, 400, 200, 'Matriz', 'MATRIZ', '45010', 'guardado@servicio.test', 1, NOW(), 0),
+  (401, 400, 200, 'Norte', 'NORTE', '45010', 'guardado@servicio.test', 1, NOW(), 0);
+INSERT INTO Certificados (idCertificado, idSucursal, numSerieCSD, fechaRegistro, fechaExpiracion, estatus) VALUES
+  (400, 401, '30001000000400002437', NOW(), DATE_ADD(NOW(), INTERVAL 1 YEAR), 1);
+INSERT INTO Cat_UnidadesEmpresas (idCatUnidadEmpresa, idCatUnidad, idEmpresa) VALUES (400, 201, 200);
+INSERT INTO CiudadesRecepcion (idCiudadRecepcion, idCiudad, ciudad) VALUES (400, 537, 'GDL');
 INSERT INTO Folios (idFolio, idSucursal, serie, folioInicial, folioFinal, estatus, usados) VALUES
   (400, 400, 'G', 1, 30000, 1, 0), (401, 400, 'PG', 1, 30000, 1, 0);
 INSERT INTO TiposComprobantesFolios (idTipoComprobanteFolio, idTipoComprobante, idFolio) VALUES (400, 1, 400), (401, 13, 401);

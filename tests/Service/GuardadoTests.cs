@@ -165,6 +165,8 @@ namespace Tests.Service
                 Assert.Equal(20m, carpeta.precio);
                 Assert.Equal(new[] { "3:0.160000", "4:0.080000" }, db.ProductosImpuestos.Where(p => p.idProducto == 400).ToList().Select(p => p.idTipoNombreImpuesto + ":" + p.tasa).OrderBy(p => p));
                 Assert.True(db.Productos.Any(p => p.idEmpresa == 400 && p.codigo == "LAP-01" && p.idCatProducto == 200));
+                // The company gets its own row for a unit that another company already uses (E48).
+                Assert.True(db.Cat_UnidadesEmpresas.Any(u => u.idEmpresa == 400 && u.idCatUnidad == 201));
 
                 // Local taxes: one row per tax on the document; the company's one row per kind keeps the last name.
                 Assert.Equal(new[] { 10m, 10m, 30m }, db.ComprobantesImpuestosLocales.Where(i => i.idComprobante == c.idComprobante).Select(i => i.total.Value).OrderBy(t => t));
@@ -209,15 +211,16 @@ namespace Tests.Service
         }
     
 
-        // A payroll receipt for a new employee: unknown keys (percepción 019, incapacidad 09) take the
-        // code's fallback ids; the breakdown totals follow GuardarCFDI's rules (overtime counts as taxed,
-        // other payments as exempt, incapacities as taxed deductions).
+        // A payroll receipt for a new employee in a city known only by another spelling (CiudadesRecepcion):
+        // unknown keys (percepción 019, incapacidad 09) take the code's fallback ids; the breakdown totals
+        // follow GuardarCFDI's rules (overtime is already in its perception, other payments count as
+        // exempt, incapacities as taxed deductions); seniority counts whole weeks up to the period's end.
         [Fact]
         public void APayrollReceiptIsSavedWithTheEmployeeAndEachLine()
         {
             string rfc = "PEG" + new Random().Next(100000, 999999) + "AB1";
             string json = "{'Fecha':'" + DateTime.Now.ToString("s") + "','Moneda':'MXN','SubTotal':'6000.00','Descuento':'600.00','Total':'5400.00','LugarExpedicion':'45010','MetodoPago':'PUE','FormaPago':'99'," +
-                "'Receptor':{'Rfc':'" + rfc + "','Nombre':'Juan Pérez García','UsoCFDI':'P01'}," +
+                "'Receptor':{'Rfc':'" + rfc + "','Nombre':'Juan Pérez García','UsoCFDI':'P01','Estado':'Jalisco','Ciudad':'GDL'}," +
                 "'Conceptos':{'Concepto':[{'ClaveProdServ':'84111505','Cantidad':'1','ClaveUnidad':'ACT','Descripcion':'Pago de nómina','ValorUnitario':'6000.00','Importe':'6000.00','Descuento':'600.00'}]}," +
                 "'Complemento':{'Nomina':{'TipoNomina':'O','FechaPago':'2026-12-15T00:00:00','FechaInicialPago':'2026-12-01T00:00:00','FechaFinalPago':'2026-12-15T00:00:00','NumDiasPagados':'15'," +
                 "'TotalPercepciones':'5800.00','TotalDeducciones':'600.00','TotalOtrosPagos':'200.00'," +
@@ -234,11 +237,13 @@ namespace Tests.Service
                 Clientes empleado = db.Clientes.Single(c => c.idCliente == recibo.idCliente);
                 Assert.Equal(rfc, empleado.rfc);
                 Assert.True(empleado.empleado);
+                Assert.Equal(537, empleado.idCiudad);                           // Guadalajara
                 Empleados datos = db.Empleados.Single(e => e.idCliente == empleado.idCliente);
                 Assert.Equal(new[] { 100, 100, 2, 1, 1, 4 }, new[] { datos.idTipoBanco, datos.idTipoRegimenContratacion, datos.idTipoRiesgo, datos.idTipoContrato, datos.idTipoJornada, datos.idTipoPeriocidad }.Select(i => i.Value));
                 ComprobantesNominas nomina = db.ComprobantesNominas.Single(n => n.idComprobante == recibo.idComprobante);
                 Assert.Equal("E-7", nomina.numEmpleado);
-                Assert.Equal(new[] { 6200m, 600m, 50m, 600m, 5800m }, new[] { nomina.totalGravadoPercepcion, nomina.totalExentoPercepcion, nomina.totalGravadoDeduccion, nomina.totalExentoDeduccion, nomina.totalPercepciones }.Select(t => t.Value));
+                Assert.Equal(363, nomina.antiguedad);
+                Assert.Equal(new[] { 5400m, 600m, 50m, 600m, 5800m }, new[] { nomina.totalGravadoPercepcion, nomina.totalExentoPercepcion, nomina.totalGravadoDeduccion, nomina.totalExentoDeduccion, nomina.totalPercepciones }.Select(t => t.Value));
                 Assert.Equal(new[] { 1, 1 }, db.ComprobantesNominasPercepciones.Where(p => p.idComprobanteNomina == nomina.idComprobanteNomina).Select(p => p.idTipoPercepcion.Value).ToList());
                 Assert.Equal(2, db.ComprobantesNominasHorasExtras.Single(h => h.idComprobanteNomina == nomina.idComprobanteNomina).idTipoHora);
                 Assert.Equal(new[] { 100, 101 }, db.ComprobantesNominasDeducciones.Where(d => d.idComprobanteNomina == nomina.idComprobanteNomina).Select(d => d.idTipoDeduccion.Value).OrderBy(d => d));
@@ -247,7 +252,9 @@ namespace Tests.Service
             }
             // The receipt's PDF takes the payroll design (99).
             Assert.True((bool)Json(new EmisionV3().GenerarPDF(Usuario, Contrasenia, timbre.Timbre.UUID))["response"]);
-            Assert.Contains("PEGJ800101HJCRRN01", Texto(Archivos(timbre.Timbre.UUID).Single(a => a.EndsWith(".pdf"))));
+            string pdf = Texto(Archivos(timbre.Timbre.UUID).Single(a => a.EndsWith(".pdf")));
+            Assert.Contains("PEGJ800101HJCRRN01", pdf);
+            Assert.DoesNotContain("6,800.00", pdf);                              // the overtime row adds nothing to the total
         }
 
         // A CSD made here with openssl: the certificate (DER, the SAT serial as its serial number) and
@@ -267,7 +274,7 @@ namespace Tests.Service
             return new[] { Convert.ToBase64String(File.ReadAllBytes(Path.Combine(carpeta, "csd.cer"))), Convert.ToBase64String(File.ReadAllBytes(Path.Combine(carpeta, "csd.key"))) };
         }
 
-        // CargarCSD on branch 400, which has no CSD yet. The good pair reaches the seal of a test
+        // CargarCSD on branch 400, which has no CSD yet, and on branch 401, which has one. The good pair reaches the seal of a test
         // document, which stops where Emision's does (MiteRia's schema list is hidden), so nothing is stored.
         [Fact]
         public void CargarCSDChecksTheKeyAndTheBranchThenSealsATestDocument()
@@ -279,6 +286,7 @@ namespace Tests.Service
             Assert.EndsWith(".xsd", mensaje);
             Assert.StartsWith("03 La contraseña de la llave privada es incorrecta", (string)Json(servicio.CargarCSD(400, csd[0], csd[1], "otra", Usuario, Contrasenia))["message"]);
             Assert.Equal("E5-La sucursal no pertenece al emisor.", Json(servicio.CargarCSD(200, csd[0], csd[1], "clave1234", Usuario, Contrasenia))["message"]);
+            Assert.Equal("E5-El usuario actualmente ya tiene un certificado existente.", Json(servicio.CargarCSD(401, csd[0], csd[1], "clave1234", Usuario, Contrasenia))["message"]);
             using (var db = new DraviDexEntities())
                 Assert.False(db.Certificados.Any(c => c.idSucursal == 400));
             // The mails sent afterwards still find their template.

@@ -101,6 +101,8 @@ namespace WSEmisionV3
                         // Without any city match the company's city is used.
                         if (idCiudad == 0)
                             cliente.idCiudad = empresa.idCiudad;
+                        else
+                            cliente.idCiudad = idCiudad;
                     }
                     else
                         cliente.idCiudad = idCiudad;
@@ -297,7 +299,7 @@ namespace WSEmisionV3
                     if (catUnidad != null)
                     {
                         producto.idCatUnidad = catUnidad.idCatUnidad;
-                        var existeUnidadEmpresa = contexto.Cat_UnidadesEmpresas.Where(l => l.idCatUnidad == producto.idCatUnidad).FirstOrDefault();
+                        var existeUnidadEmpresa = contexto.Cat_UnidadesEmpresas.Where(l => l.idCatUnidad == producto.idCatUnidad && l.idEmpresa == empresa.idEmpresa).FirstOrDefault();
                         if (existeUnidadEmpresa == null)
                         {
                             existeUnidadEmpresa = new Modelo.Cat_UnidadesEmpresas();
@@ -905,10 +907,9 @@ namespace WSEmisionV3
                     nomina.CLABE = empleado.CLABE;
                     nomina.fechaInicioLaboral = empleado.fechaInicioLaboral;
                     // Gives 0 weeks when the start date's text equals DateTime.MaxValue's.
-                    // Otherwise it takes the day difference between the start date and the day
-                    // before fechaFinal and divides it by 7, truncating toward zero, so a
-                    // difference of 13 days gives 1.
-                    nomina.antiguedad = ((empleado.fechaInicioLaboral.ToString().Equals(DateTime.MaxValue.ToString()) ? 0 : ((empleado.fechaInicioLaboral.Value - nomina.fechaFinal.Value.AddDays(-1)).Days) / 7));
+                    // Otherwise it counts the days from the start date to fechaFinal, both
+                    // included, and divides them by 7, truncating toward zero, so 13 days give 1.
+                    nomina.antiguedad = ((empleado.fechaInicioLaboral.ToString().Equals(DateTime.MaxValue.ToString()) ? 0 : ((nomina.fechaFinal.Value.AddDays(1) - empleado.fechaInicioLaboral.Value).Days) / 7));
                     nomina.departamento = empleado.departamento;
                     nomina.puesto = empleado.puesto;
                     nomina.tipoContrato = empleado.tipoContrato;
@@ -931,12 +932,12 @@ namespace WSEmisionV3
                     contexto.SaveChanges();
 
                     // Running totals, filled as follows: each perception's gravado and exento add
-                    // to the perception totals, and overtime importe also adds to gravado
-                    // percepción. Every OtroPago importe adds to exento percepción. Each
+                    // to the perception totals; its overtime importe is already part of them.
+                    // Every OtroPago importe adds to exento percepción. Each
                     // deduction's importe adds to exento deducción, with gravado 0. Each
                     // incapacity discount adds to gravado deducción. Example: a perception with
-                    // 1000 gravado and 200 exento, plus 300 of overtime and an OtroPago of 50,
-                    // gives 1300 gravado and 250 exento.
+                    // 1000 gravado and 200 exento, 300 of it overtime, and an OtroPago of 50,
+                    // gives 1000 gravado and 250 exento.
                     var totalGravadoPercepcion = (decimal)0;
                     var totalExentoPercepcion = (decimal)0;
                     var totalGravadoDeduccion = (decimal)0;
@@ -979,9 +980,6 @@ namespace WSEmisionV3
                                     }
 
                                     contexto.ComprobantesNominasHorasExtras.Add(horasExtra);
-                                    // Overtime is counted on top of the perception's own
-                                    // ImporteGravado.
-                                    totalGravadoPercepcion += horasExtra.importe.Value;
                                 }
                             }
                             contexto.ComprobantesNominasPercepciones.Add(percepcion);

@@ -206,7 +206,7 @@ namespace WSEmisionV3
                                     {
                                         mensaje = "E5-La sucursal no pertenece al emisor.";
                                     }
-                                    else if (!contexto.Certificados.Where(l => l.idSucursal == sucursalUsuario.idSucursal).Any())
+                                    else if (!contexto.Certificados.Where(l => l.idSucursal == sucursal).Any())
                                     {
                                         string rutaConfiguracion = contexto.Configuracion.Where(l => l.idConfiguracion == (int)PathsConfiguracion.DatosDeArchivos).FirstOrDefault().valor;
 
@@ -253,8 +253,8 @@ namespace WSEmisionV3
                                             string rutaCompletaCert = Path.Combine(rutaConfiguracion, "sucursales\\certificados\\", certificado.idSucursal.ToString());
                                             FileManager.CrearDirectorios(rutaCompletaCert);
                                             string rutaComple = rutaCompletaCert + "\\" + certificado.idSucursal.ToString() + ".cer";
-                                            FileManager.CrearDirectorios(rutaCompletaCert + "\\" + certificado.idSucursal.ToString() + ".key");
-                                            FileManager.CrearDirectorios(rutaComple);
+                                            FileManager.ReadWriteStream(streamKey, new FileStream(rutaCompletaCert + "\\" + certificado.idSucursal.ToString() + ".key", FileMode.Create, FileAccess.Write));
+                                            FileManager.ReadWriteStream(stream, new FileStream(rutaComple, FileMode.Create, FileAccess.Write));
                                             FileManager.FileDelete(ruta);
                                             FileManager.FileDelete(rutaKey);
                                             FileManager.FileDelete(rutaDos);

@@ -274,7 +274,8 @@ namespace SitioPanel.controles.comprobantes
 
                 // Overtime and incapacity rows have no key of their own, so they show the fixed
                 // key "000". The numbers are turned into text by the database (ToString becomes a
-                // cast in the query).
+                // cast in the query). An overtime row details its perception, whose amounts
+                // already hold it, so both of its columns are zero.
                 List<nominaReporte> horasExtras = contexto.ComprobantesNominasHorasExtras.Where(l => l.idComprobanteNomina == nomina.idComprobanteNomina).Select(l => new nominaReporte
                 {
                     idComprobanteNomina = (int)l.idComprobanteNomina,
@@ -282,7 +283,7 @@ namespace SitioPanel.controles.comprobantes
                     concepto = "Horas extras: " + ((decimal)l.dias).ToString() + " días " + ((decimal)l.horas).ToString() + " horas " +
                     l.TiposHoras.descripcion,
                     importeExento = 0,
-                    importeGravado = (decimal)l.importe,
+                    importeGravado = 0,
                     tipo = "PERCEPCIONES"
                 }).ToList();
 
