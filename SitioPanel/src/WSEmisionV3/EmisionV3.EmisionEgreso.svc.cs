@@ -98,7 +98,7 @@ namespace WSEmisionV3
         "\"Total\": \"" + comprobante.total + "\"," +
         "\"FormaPago\": \"" + (comprobante.TiposMetodosPago != null ? comprobante.TiposMetodosPago.clave : "01") + "\"," +
         "\"MetodoPago\": \"" + (comprobante.TiposFormasPagos != null ? comprobante.TiposFormasPagos.clave : "PPD") + "\"," +
-        "\"TipoCambio\": \"" + (cd.tipoCambio == 0 ? "1" : cd.tipoCambio.ToString().Replace(".00", string.Empty)) + "\"," +
+        "\"TipoCambio\": \"" + (cd.tipoCambio == 0 ? "1" : System.Text.RegularExpressions.Regex.Replace(cd.tipoCambio.ToString(), "\\.00$", string.Empty)) + "\"," +
         "\"Comentario\": \"" + ValorCadenaJson(comentario) + "\"," +
 
         //Datos del receptor del comprobnate
