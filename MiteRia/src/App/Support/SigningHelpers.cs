@@ -216,7 +216,7 @@ namespace App.Support
 
                 AddSchemaFile(ref schemaFiles, directory, "ComercioExterior11");
                 AddSchemaFile(ref schemaFiles, directory, "NominaCFDI12");
-                AddSchemaFile(ref schemaFiles, directory, "ComercioExterior紜Terceros11");
+                AddSchemaFile(ref schemaFiles, directory, "ComercioExteriorTerceros11");
 
                 AddSchemaFile(ref schemaFiles, directory, "turistaPasajeroExtranjero");
                 AddSchemaFile(ref schemaFiles, directory, "terceros");
