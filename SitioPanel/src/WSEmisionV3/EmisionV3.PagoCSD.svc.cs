@@ -200,7 +200,6 @@ namespace WSEmisionV3
                                 if (usuarioRegistrado.estatus == true)
                                 {
                                     Empresas empresa = contexto.Empresas.Where(l => l.idEmpresa == usuarioRegistrado.idEmpresa).FirstOrDefault();
-                                    var sucursalUsuario = contexto.Sucursales.Where(l => l.idEmpresa == empresa.idEmpresa).FirstOrDefault();
 
                                     if (!contexto.Sucursales.Where(l => l.idSucursal == sucursal && l.idEmpresa == empresa.idEmpresa).Any())
                                     {
